@@ -68,6 +68,19 @@ namespace DALREDOR
             this._tabControl.ResumeLayout();
         }
 
+        /// <summary>One page of the tab control and whether it is shown.</summary>
+        public class TabPageInfo
+        {
+            public TabPage TabPage;
+            public bool Visible;
+
+            public TabPageInfo(TabPage page, bool visible)
+            {
+                this.TabPage = page;
+                this.Visible = visible;
+            }
+        }
+
         /*	定数定義 ---------------------------------------------*/
         const int tb_Reg = 0;
         /// <summary>

@@ -153,7 +153,7 @@ namespace DALREDOR
         {
             // These steps act on device number dno. hPcldev5[dno] is cleared before the timer is
             // stopped.
-            fm1.IntFlagWrite((uint)dno, 1);
+            fm1.IntFlagWrite(dno, 1);
             fm1.hPcldev5[dno] = null;
             timer1.Stop();
         }
@@ -409,11 +409,11 @@ namespace DALREDOR
             int[] ladr2 = new int[4] { 0x3280, 0x3288, 0x3290, 0x3298 };
             if (fm1.Bit_if[dno] == 0)
             {
-                fm1.G9004A_LadrData_Read((uint)dno, ladr[Axis]);
+                fm1.G9004A_LadrData_Read(dno, ladr[Axis]);
                 if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
             } else if (fm1.Bit_if[dno] == 1)
             {
-                fm1.G9004A_LadrData_Read((uint)dno, ladr2[Axis]);
+                fm1.G9004A_LadrData_Read(dno, ladr2[Axis]);
                 if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
             } else
             {
@@ -480,24 +480,24 @@ namespace DALREDOR
                 min = 24; max = MaxReg;
                 if (Axis == 0)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_X);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_X);
                     // When the status is not OK, the remaining reads are skipped and earlier
                     // values in the array stay as they were. FTDI_processing still runs.
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 1)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Y);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Y);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 2)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Z);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Z);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 3)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_U);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_U);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
             }
@@ -509,66 +509,66 @@ namespace DALREDOR
                 min = 2; max = 14;
                 if (Axis == 0)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_X);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_X);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 1)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Y);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Y);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 2)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Z);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Z);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 3)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_U);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_U);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
             
                 min = 14; max = 28;
                 if (Axis == 0)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_X);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_X);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 1)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Y);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Y);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 2)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Z);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Z);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 3)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_U);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_U);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
             
                 min = 28; max = MaxReg;
                 if (Axis == 0)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_X);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_X);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 1)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Y);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Y);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 2)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Z);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_Z);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
                 else if (Axis == 3)
                 {
-                    fm1.G9004A_PCLregisterData_Read((uint)dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_U);
+                    fm1.G9004A_PCLregisterData_Read(dno, Axis, ref RegR, ref ReadF, min, max, AllReadFlag, ref RegV_U);
                     if (ftStatus != FTD2XX_NET.FTDI.FT_STATUS.FT_OK) goto done;
                 }
             } 
