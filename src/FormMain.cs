@@ -6,6 +6,12 @@ namespace DALREDOR
 
     public partial class FormMain : Form
     {
+        /// <summary>Values of SelL.</summary>
+        public static class eLANGUAGE_ID
+        {
+            public const int JAPANESE = 0;
+            public const int ENGLISH = 1;
+        }
         /// <summary>
         /// Result code from the most recent FTD2XX_NET call. Each call overwrites it, so read it
         /// right after the call it belongs to.
