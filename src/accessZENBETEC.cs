@@ -2894,7 +2894,7 @@ namespace DALREDOR
 
         /// <summary>
         /// Appends a 24-byte PCD register write: an address word, then three value bytes in the
-        /// order Byte3, Byte1, Byte0, then a zero byte. Byte2 of RegD is never sent.
+        /// order Byte2, Byte1, Byte0, then a zero byte.
         /// </summary>
         public void MNETG9004APCDWrite_REG_PileUp(int AxisNo, UInt32 RegD, ref int index)
         {
@@ -2925,7 +2925,7 @@ namespace DALREDOR
             index++;
             PileUpBuffer[index] = 0x06;
             index++;
-            PileUpBuffer[index] = registerData.Byte3;
+            PileUpBuffer[index] = registerData.Byte2;
 
             index++;
             PileUpBuffer[index] = 0x93;
