@@ -129,9 +129,10 @@ namespace DALREDOR.Tests
 
         /// <summary>
         /// Runs action and answers each message box it shows with the button named (the first one
-        /// when none is named). Returns the boxes' captions and texts, as "caption: text".
+        /// when none is named), and each file dialog with file. Returns the boxes' captions and
+        /// texts, as "caption: text".
         /// </summary>
-        public static List<string> Answer(Action action, string button = null)
+        public static List<string> Answer(Action action, string button = null, string file = null)
         {
             List<string> seen = new List<string>();
             Timer timer = new Timer();
@@ -144,6 +145,12 @@ namespace DALREDOR.Tests
                     Button b = f.Controls.OfType<Button>().FirstOrDefault(x => button == null || x.Text.Replace("&", "") == button);
                     if (b != null) b.PerformClick();
                     else f.Close();
+                }
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
+                {
+                    object dialog = Get(f, "owner");
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                    Get<Button>(dialog, "openSaveButton").PerformClick();
                 }
             };
             timer.Start();
