@@ -82,7 +82,7 @@ namespace DALREDOR
             // The device number is typed in decimal and cast to short; the button is only visible
             // for values 0 to 63.
             DeviceNumber2 = (short)Convert.ToInt32(b_1200h.Text, 10);
-            ftStatus = hZENBETEC.ZENBETECCenterComdReadDevAttribute(DeviceNumber2);            
+            ftStatus = hZENBETEC.ZENBETECCenterComdWriteDevSystemComm(DeviceNumber2);            
             FTDI_processing();
             fm1.zenbetec_cend();
             if (fm1.CommFlag == (int)CMN.IDLE_READY)

@@ -1126,7 +1126,7 @@ namespace DALREDOR
 			{
 				if ( kasu == i )
 				{
-					if	( ( kasu % 2 ) == 0 )
+					if	( ( kasu % 4 ) < 2 )
 					{
 						ftStatus = hZENBETEC.ZENBETECCenterComdWriteIntSet( kasu, hex_b, 0 );
 					}
@@ -1175,13 +1175,13 @@ namespace DALREDOR
 			{
 				if ( kasu == i )
 				{
-					if	( ( kasu % 2 ) == 0 )
+					if	( ( kasu % 4 ) < 2 )
 					{
-						ftStatus = hZENBETEC.ZENBETECCenterComdWriteIntSet( kasu, hex_b, 0 );
+						ftStatus = hZENBETEC.ZENBETECCenterComdWriteIntFlg( kasu, hex_b, 0 );
 					}
 					else
 					{
-						ftStatus = hZENBETEC.ZENBETECCenterComdWriteIntSet( kasu, 0, hex_b );
+						ftStatus = hZENBETEC.ZENBETECCenterComdWriteIntFlg( kasu, 0, hex_b );
 					}
 					break;
 				}

@@ -179,11 +179,17 @@ namespace FTD2XX_NET
 
         // ---- the center chip ----
 
-        /// <summary>Status word: CEND (bit 0) and BRKF (bit 1) as commands left them; TDBB (bit 9) and
-        /// RDBB (bit 10) follow the FIFOs; SBSY/RBSY and the other busy bits are never set.</summary>
+        /// <summary>Interrupt status groups EDN, ERA and CAE, which status bits 4-6 (EDTE, ERAE, CAER) sum up.</summary>
+        private static readonly int[] Groups = { 0x003F, 0x0F00, 0xF000 };
+
+        /// <summary>Status word: CEND (bit 0) and BRKF (bit 1) as commands left them; EDTE/ERAE/CAER
+        /// (bits 4-6) set while their interrupt group is; TDBB (bit 9) and RDBB (bit 10) follow the
+        /// FIFOs; SBSY/RBSY and the other busy bits are never set.</summary>
         private int Status()
         {
-            return status | (send.Count > 0 ? 0x200 : 0) | (receive.Count > 0 ? 0x400 : 0);
+            int s = status | (send.Count > 0 ? 0x200 : 0) | (receive.Count > 0 ? 0x400 : 0);
+            for (int g = 0; g < 3; g++) if ((intStatus & Groups[g]) != 0) s |= 0x10 << g;
+            return s;
         }
 
         private byte Get(int bank, int a)
@@ -241,7 +247,9 @@ namespace FTD2XX_NET
             int p = param;
             if (code == 0x04)
             {
-                status &= ~(p & 0x73);          // status reset: clears the bits named, CEND too if named
+                status &= ~(p & 0x73);          // status reset: clears the bits named, CEND too if named,
+                for (int g = 0; g < 3; g++)     // and the interrupt group of each of EDTE/ERAE/CAER named
+                    if ((p & 0x10 << g) != 0) intStatus &= ~Groups[g];
                 return;
             }
             switch (code)
