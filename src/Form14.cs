@@ -215,10 +215,8 @@ namespace DALREDOR
 
         public void Port_Data_Read()
         {
-            // The main timer is stopped before the read and is not restarted here. The values read
-            // land in portrd[2] and portrd[3], matching the port numbers, while portrd[0] and
-            // portrd[1] go unused.
-            fm1.timer1.Stop();
+            // The values read land in portrd[2] and portrd[3], matching the port numbers, while
+            // portrd[0] and portrd[1] go unused.
             ftStatus = hZENBETEC.ZENBETECCenterComdReadPortD(dno, 1, ref portrd[2], ref portrd[3]);
 
             FTDI_processing();
