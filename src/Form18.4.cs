@@ -119,6 +119,8 @@ namespace DALREDOR
 									VariableClear();
                                     FlowChart_init();
 									MessageBox.Show( fm1.FormMenu[fm1.SelL, 20, 2] , "Error" );
+									m=0;		// none of the steps read is shown
+									ret=-1;
 									break;
 								}
 							}
@@ -177,7 +179,7 @@ namespace DALREDOR
 				}
                 /* 次のタグ番号を取得 */
                 NextTagNumber = GetNextTagNumber();
-                this.Text = fm1.FormMenu[fm1.SelL, 0, 14] + " (G9103C : Motion Pattern Builder) [" + Path.GetFileName(LoadFileName) + "]";
+                if( ret==0 ) this.Text = fm1.FormMenu[fm1.SelL, 0, 14] + " (G9103C : Motion Pattern Builder) [" + Path.GetFileName(LoadFileName) + "]";
   
                 RowIndexWork = 0;
  			}

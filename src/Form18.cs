@@ -817,15 +817,18 @@ namespace DALREDOR
             CR_WAT = new Cursor(new MemoryStream(Properties.Resources.CUR_WAT));
             CR_OTH = new Cursor(new MemoryStream(Properties.Resources.CUR_OTH));
 
-            // The grid already has a row, so four Adds give the five tool rows 0 to 4.
+            // Five Adds give the five tool rows 0 to 4. The grid keeps no row for new entries: Mono
+            // does not show values set in that row, which would leave the last tool blank.
+            dg_cur.AllowUserToAddRows = false;
+            dg_cur.Rows.Add();
             dg_cur.Rows.Add();
             dg_cur.Rows.Add();
             dg_cur.Rows.Add();
             dg_cur.Rows.Add();
             dg_cur.Rows[0].Height = CurH;	// レジスタ
             dg_cur.Rows[1].Height = CurH;	// ジャンプ
-            dg_cur.Rows[2].Height = CurH;	// 待って
-            dg_cur.Rows[3].Height = CurH;	// パターン
+            dg_cur.Rows[2].Height = CurH;	// パターン
+            dg_cur.Rows[3].Height = CurH;	// 待って
             dg_cur.Rows[4].Height = CurH;	// 他
             dg_cur["cur", 0].Value = iml_bt.Images[0];
             dg_cur["cur", 1].Value = iml_bt.Images[1];

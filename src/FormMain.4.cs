@@ -151,7 +151,7 @@ namespace DALREDOR
         {
             if (hPcldev2[dno] != null)
             {
-                hPcldev2[dno].Text = FormMenu[SelL, 0, 14] + " (G9103C : Motion Patten Builder)";
+                hPcldev2[dno].Text = FormMenu[SelL, 0, 14] + " (G9103C : Motion Pattern Builder)";
                 hPcldev2[dno].l_dno.Text = FormMenu[SelL, 0, 15];
                 hPcldev2[dno].l_dinf.Text = FormMenu[SelL, 0, 16];
                 hPcldev2[dno].l_dattr.Text = FormMenu[SelL, 0, 22];

@@ -166,11 +166,12 @@ namespace DALREDOR
             Caption(10, 4, "フロー", "Flow");
             Caption(10, 5, "コメント", "Comment");
 
-            // Form 11 (= Form18.RENV1): Form18 tool box names.
+            // Form 11 (= Form18.RENV1): Form18 tool box names, in the order of its images and drops
+            // (BUT_PAT before BUT_WAT, Form18.Designer.cs:1837-1838; Form18.2.cs FlowChart_CellMouseUp).
             Caption(11, 0, "レジスタ", "Register");
             Caption(11, 1, "ジャンプ", "Jump");
-            Caption(11, 2, "ウェイト", "Wait");
-            Caption(11, 3, "パターン", "Pattern");
+            Caption(11, 2, "パターン", "Pattern");
+            Caption(11, 3, "ウェイト", "Wait");
             Caption(11, 4, "その他", "Other");
 
             // Form 12: Form18 property tabs and message header.

@@ -41,6 +41,7 @@ namespace FTD2XX_NET
             internal readonly uint[,] AxisReg = new uint[4, 64];    // PCL/PCD register file of each axis
             internal readonly int[] Select = new int[4];            // PCD: register selected on each axis
             internal readonly uint[] Reg = new uint[256];           // G9103C: registers by write code
+            internal int Command = -1;                              // G9103C: last command received, -1 = none
             internal readonly List<int> Pending = new List<int>();  // G9004A: answer held until word 0300h
             internal List<int> Message = new List<int>();           // G9004A: message looped back (Form25)
         }
@@ -371,8 +372,9 @@ namespace FTD2XX_NET
 
         /// <summary>G9103C. [w, lo16, hi16] with w 80h-BFh writes register w. [r] with r C0h-FFh reads
         /// the register written with code r - 40h (the rule of the PCL tables, Form22.2.cs:54-62) and
-        /// answers [r, lo16, hi16] at once. [c] with c below 80h is a command: taken, with no effect
-        /// here, so the pattern builder's "busy" (P1 bit 0) stays as the port holds it.</summary>
+        /// answers [r, lo16, hi16] at once. [c] with c below 80h is a command: recorded as the last
+        /// one, with no other effect here, so the pattern builder's "busy" (P1 bit 0) stays as the
+        /// port holds it.</summary>
         private void G9103C(int d, Station s, List<int> w)
         {
             List<int> answer = new List<int>();
@@ -391,6 +393,7 @@ namespace FTD2XX_NET
                     s.Reg[c] = (uint)(w[i + 1] | w[i + 2] << 16);
                     i += 2;
                 }
+                else if (c < 0x80) s.Command = c;
             }
             if (answer.Count > 0) Answer(d, answer);
         }
