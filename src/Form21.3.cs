@@ -192,6 +192,7 @@ namespace DALREDOR
             continue;
         }
       }
+      streamReader.Close();
       this.CommFlag = 6;
       this.timer1.Start();
     }

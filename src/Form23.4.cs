@@ -427,6 +427,7 @@ namespace DALREDOR
                         }
                     }
 
+                    objReader.Close();
                     // CommFlag 6 sends the buffer in chunks of 1000 entries in timer1_Tick.
                     CommFlag = 6;
                     timer1.Start(); 

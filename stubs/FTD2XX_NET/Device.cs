@@ -40,6 +40,7 @@ namespace FTD2XX_NET
             internal readonly byte[] Local = new byte[64];          // G9004A local memory, byte address & 0x3F
             internal readonly uint[,] AxisReg = new uint[4, 64];    // PCL/PCD register file of each axis
             internal readonly int[] Select = new int[4];            // PCD: register selected on each axis
+            internal readonly int[] Command = new int[4];           // PCL/PCD: last other command of each axis
             internal readonly uint[] Reg = new uint[256];           // G9103C: registers by write code
             internal readonly List<int> Pending = new List<int>();  // G9004A: answer held until word 0300h
             internal List<int> Message = new List<int>();           // G9004A: message looped back (Form25)
@@ -87,6 +88,13 @@ namespace FTD2XX_NET
         internal int BroadcastOf(int d)
         {
             return stations[d].Broadcast;
+        }
+
+        /// <summary>The last command other than a register access that reached axis ax of the
+        /// PCL/PCD on station d's local bus, 0 if none did.</summary>
+        internal int CommandOf(int d, int ax)
+        {
+            return stations[d].Command[ax];
         }
 
         private void Load(string[] lines)
@@ -451,7 +459,8 @@ namespace FTD2XX_NET
         /// axis byte; reads give MSTS/SSTS from memory) and BUF at 8a+4. Command 80h|r stores BUF into
         /// register r, and C0h|r loads register r into BUF. A PCD has its command port at 4a (80h|r
         /// selects register r) and its 3-byte data port at 4a+3 (MSB first), which reads and writes the
-        /// selected register. Everything else is memory.</summary>
+        /// selected register. Any other command is kept as the axis's last command (CommandOf).
+        /// Everything else is memory.</summary>
         private static void BusWrite(Station s, int a, byte[] b)
         {
             if (b.Length == 0) return;
@@ -463,10 +472,12 @@ namespace FTD2XX_NET
                 {
                     for (int k = 0; k < 4; k++) s.Local[buf + k] = (byte)(s.AxisReg[ax, r] >> (8 * k));
                 }
+                else s.Command[ax] = b[0];
             }
             else if (s.Chip == "PCD" && a < 0x10 && (a & 3) == 0)
             {
                 if ((b[0] & 0xC0) == 0x80) s.Select[a >> 2] = b[0] & 0x3F;
+                else s.Command[a >> 2] = b[0];
             }
             else if (s.Chip == "PCD" && a < 0x10 && (a & 3) == 3)
             {
