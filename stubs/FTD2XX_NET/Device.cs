@@ -40,9 +40,8 @@ namespace FTD2XX_NET
             internal readonly byte[] Local = new byte[64];          // G9004A local memory, byte address & 0x3F
             internal readonly uint[,] AxisReg = new uint[4, 64];    // PCL/PCD register file of each axis
             internal readonly int[] Select = new int[4];            // PCD: register selected on each axis
-            internal readonly int[] Command = new int[4];           // PCL/PCD: last other command of each axis
+            internal readonly int[] Command = new int[4];           // PCL/PCD: last other command of each axis; G9103C: [0]
             internal readonly uint[] Reg = new uint[256];           // G9103C: registers by write code
-            internal int Command = -1;                              // G9103C: last command received, -1 = none
             internal readonly List<int> Pending = new List<int>();  // G9004A: answer held until word 0300h
             internal List<int> Message = new List<int>();           // G9004A: message looped back (Form25)
         }
@@ -92,7 +91,7 @@ namespace FTD2XX_NET
         }
 
         /// <summary>The last command other than a register access that reached axis ax of the
-        /// PCL/PCD on station d's local bus, 0 if none did.</summary>
+        /// PCL/PCD on station d's local bus, or (ax 0) G9103C station d; 0 if none did.</summary>
         internal int CommandOf(int d, int ax)
         {
             return stations[d].Command[ax];
@@ -409,7 +408,7 @@ namespace FTD2XX_NET
                     s.Reg[c] = (uint)(w[i + 1] | w[i + 2] << 16);
                     i += 2;
                 }
-                else if (c < 0x80) s.Command = c;
+                else if (c < 0x80) s.Command[0] = c;
             }
             if (answer.Count > 0) Answer(d, answer);
         }

@@ -8,7 +8,7 @@ namespace DALREDOR.Tests
     public class Form17Tests
     {
         const short Station = 40;
-        static readonly string File17 = Path.Combine(Path.GetTempPath(), "form17.txt");
+        static readonly string File17 = Path.Combine(Ui.Files, "form17.txt");
 
         /// <summary>Double-clicks station 40's attribute cell and answers Yes (register display).</summary>
         static Form17 Open(FormMain fm)

@@ -130,7 +130,7 @@ namespace DALREDOR.Tests
             Form18 f = Open(fm);
             Drop(f, Pattern, 1); Select(f, 2); Label(f, "P"); Set(f, "t_PRMV", "1000"); Set(f, "t_comnt", "move");
             Drop(f, Jump, 3); Select(f, 4); Set(f, "c_jump_label", "P");
-            string file = Path.Combine(Path.GetTempPath(), "form18.pcl"), flow = Flow(f);
+            string file = Path.Combine(Ui.Files, "form18.pcl"), flow = Flow(f);
             File.Delete(file);
             Ui.Answer(() => Ui.Click(f, "btn_fwrite"), file: file);
             Drop(f, Wait, 5);
@@ -156,7 +156,7 @@ namespace DALREDOR.Tests
             Ui.Click(f, "btn_start");
             uint[] reg = Station<uint[]>("Reg");
             Assert.Equal(new uint[] { 1000, 400, 1500, 199, 65, 1 }, new[] { reg[0xB0], reg[0xB1], reg[0xB2], reg[0xB5], reg[0xB7], reg[0x9C] });
-            Assert.Equal(0x50, Station<int>("Command"));
+            Assert.Equal(0x50, FTD2XX_NET.Device.Current.CommandOf(0x28, 0));
             Assert.Equal(3, Ui.Get<ushort[]>(f, "REG")[0]);                                      // the pattern ran 3 times
             Assert.Contains("\nError = 0\n", Messages(f));
             Press(f, () => Ui.Click(f, "btn_step"), "btn_step", "btn_step", "btn_stop");        // the pattern, REG0 + 1, STOP
@@ -165,7 +165,7 @@ namespace DALREDOR.Tests
             Assert.True(Ui.Get<ushort[]>(f, "REG")[0] < 3);
             Press(f, () => Ui.Click(f, "btn_start"), "btn_fstop");
             Ui.Call(f, "timer1_Tick", null, EventArgs.Empty);
-            Assert.Equal(0x49, Station<int>("Command"));
+            Assert.Equal(0x49, FTD2XX_NET.Device.Current.CommandOf(0x28, 0));
             Assert.True(f.btn_start.Enabled && !f.btn_stop.Enabled);
             Ui.Stop(fm);
         }
@@ -204,7 +204,7 @@ namespace DALREDOR.Tests
             Assert.False(Ui.Get<Button>(f, "b_go").Enabled);
             Ui.Click(f, "btn_start");
             Assert.Contains("0002 : The pattern has a calculation error.", Messages(f));
-            Assert.Equal(-1, Station<int>("Command"));
+            Assert.Equal(0, FTD2XX_NET.Device.Current.CommandOf(0x28, 0));
             Ui.Stop(fm);
         }
     }

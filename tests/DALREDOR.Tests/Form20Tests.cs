@@ -10,7 +10,7 @@ namespace DALREDOR.Tests
     /// <summary>The G9004A-EV window (Form20) of station 44 (2Ch) of the stand-in's station file.</summary>
     public class Form20Tests
     {
-        static readonly string File20 = Path.Combine(Path.GetTempPath(), "form20.txt");
+        static readonly string File20 = Path.Combine(Ui.Files, "form20.txt");
 
         static Form20 Open(out FormMain fm)
         {

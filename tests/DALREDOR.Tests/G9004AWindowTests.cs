@@ -53,10 +53,7 @@ namespace DALREDOR.Tests
             Send(fm, f, "btn_w");
             Assert.Equal(5, Device.Current.CommandOf(d, 0));
 
-            // A folder of its own: Mono's file dialog blocks listing a folder that holds named pipes (as /tmp does).
-            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "G9004AWindowTests")).FullName;
-            Ui.Get<FileDialog>(f, "sd1").InitialDirectory = Ui.Get<FileDialog>(f, "od1").InitialDirectory = dir;
-            string file = Path.Combine(dir, Guid.NewGuid() + ".txt");
+            string file = Path.Combine(Ui.Files, f.GetType().Name + ".txt");
             Ui.Answer(() => Ui.Click(f, "btn_fwrite"), file: file);
             Write(fm, f, dec + "_lx", "7");
             Ui.Answer(() => Send(fm, f, "btn_fread"), file: file);

@@ -19,6 +19,12 @@ namespace DALREDOR.Tests
         public static readonly string Stations = Path.Combine(Root, "stubs", "stations.txt");
         public static readonly string IniFile = Path.ChangeExtension(typeof(FormMain).Assembly.Location, ".ini");
 
+        /// <summary>
+        /// The folder for the files tests save and read through the file dialogs. Not /tmp: Mono's file
+        /// dialog opens in the folder used last and blocks listing a folder that holds named pipes.
+        /// </summary>
+        public static readonly string Files = Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files")).FullName;
+
         static string FindRoot()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
