@@ -45,8 +45,8 @@ namespace DALREDOR
             Caption(0, 28, "サイクリックカウンター", "Cyclic Counter");
             Caption(0, 29, "書き込み", "WRITE");
             Caption(0, 30, "読み出し", "READ");
-            Caption(0, 31, "通信再開", "START");
-            Caption(0, 32, "通信終了", "STOP");
+            Caption(0, 31, "スタート", "START");
+            Caption(0, 32, "ストップ", "STOP");
 
             // Form 1: Form2 status window (Status bits 0..15, then the INT status fields).
             Caption(1, 0, "送信FIFOバッファへデータを書き込める状態になると1になります。", "Becomes 1 when ready for data to be written to the transmitting FIFO buffer.");
