@@ -119,7 +119,7 @@ namespace DALREDOR.Tests
             FormMain fm = Ui.StartCommunication();
             Form4 f = Open<Form4>(fm, "MM01_03");
             Type(f, "t_dno", "40");
-            string file = Path.GetTempFileName();
+            string file = Path.Combine(Ui.Files, "form4.txt");
             File.WriteAllLines(file, new[] { "# RENV1 = 12345678", "009C", "5678", "1234" });
             Ui.Answer(() => Ui.Click(f, "btn_frd"), file: file);
             Type(f, "t_wrdata", "DC");                                          // read RENV1 back
