@@ -98,12 +98,12 @@ namespace DALREDOR
                         FTDI_processing();
                         return;
                     }
-                    Intset_2D[e] = v;
+                    Intset_2D[e / 2] = v;
                     // Each Intset_2D byte holds two 4-bit settings split into an even/odd pair of
-                    // Intset_D, e.g. e = 5, v = 0x3A writes Intset_D[4] = 0x0A and Intset_D[5] =
-                    // 0x03; devices e and e+1 write the same pair.
-                    Intset_D[e / 2 * 2] = (byte)(Intset_2D[e] & 0x0F);
-                    Intset_D[e / 2 * 2 + 1] = (byte)((Intset_2D[e] >> 4) & 0x0F);
+                    // Intset_D, e.g. e = 5, v = 0x3A writes Intset_2D[2] = 0x3A, Intset_D[4] = 0x0A
+                    // and Intset_D[5] = 0x03; devices e and e+1 write the same pair.
+                    Intset_D[e / 2 * 2] = (byte)(Intset_2D[e / 2] & 0x0F);
+                    Intset_D[e / 2 * 2 + 1] = (byte)((Intset_2D[e / 2] >> 4) & 0x0F);
                     ftStatus = hZENBETEC.ZENBETECCenterReadIntFlg((short)e, ref Intflg_D, ref Intflg_2D);
                     if (ftStatus != FTDI.FT_STATUS.FT_OK)
                     {

@@ -52,7 +52,7 @@ namespace DALREDOR
             Ladr_D = new uint[64, 32]; Ladr_SD = new uint[64, 32];
             Ladr_WD = new uint[8];
             Errflg_8D = new byte[8];
-            Intset_2D = new byte[64];
+            Intset_2D = new byte[32];
             Intflg_2D = new byte[32];
             AdsMap = new int[] { 0x78, 0xB8, 0xC0, 0xE0, 0x100 };
             hPdata1 = new Form9[64]; hPdata2 = new Form10[64]; hPdata3 = new Form11[64]; hPdata4 = new Form12[64];

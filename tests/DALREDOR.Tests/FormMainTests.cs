@@ -100,6 +100,26 @@ namespace DALREDOR.Tests
         }
 
         [Fact]
+        public void InterruptSettingOfOneStationKeepsItsPairPartners()
+        {
+            string stations = Path.Combine(Ui.Files, "pair.txt");
+            File.WriteAllText(stations, "14 82 020100 00 00 00 00\n15 82 020100 00 00 00 00\n");
+            FormMain fm = Ui.Start(stations);
+            Ui.Click(fm, "btn_s");
+            Ui.Tick(fm, 2);
+            foreach (string d in new[] { "20", "21" })
+            {
+                Ui.DoubleClick(Ui.Get<Label>(fm, "intset_t" + d));
+                Ui.Get<TextBox>(fm, "amd_tx").Text = d == "20" ? "3" : "5";
+                Ui.Click(fm, "btn_w");
+                Ui.Tick(fm);
+            }
+            Assert.Equal("3", Text(fm, "intset_t20"));
+            Assert.Equal("5", Text(fm, "intset_t21"));
+            Ui.Stop(fm);
+        }
+
+        [Fact]
         public void NonHexKeysAndOutOfRangeValuesAreRefused()
         {
             FormMain fm = Ui.StartCommunication();
