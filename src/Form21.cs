@@ -327,7 +327,7 @@ namespace DALREDOR
             ReadF = new int[20] {1,1,1,1,1,1,1,1,0,1,1,0,1,0,0,0,0,0,0,0};
             // WriteF is 0 where a register is not written. Values 2 and 3 mark two different
             // groups of writable registers.
-            WriteF = new int[20] {0,0,2,2,2,2,2,2,2,2,2,2,0,0,0,0,0,3,3,3};
+            WriteF = new int[20] {0,0,2,2,2,2,2,2,2,2,2,0,0,0,0,0,0,3,3,3};
 
             // timer
             timer1.Interval = 100;

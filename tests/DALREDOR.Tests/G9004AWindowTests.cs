@@ -71,7 +71,7 @@ namespace DALREDOR.Tests
             FormMain fm = Ui.StartCommunication();
             Form21 f = (Form21)Open(fm, 48, "hPcldev4");
             Assert.False(f.p_y_axis.Visible);
-            RegisterJobs(fm, f, 48, "rfl", "renv");
+            RegisterJobs(fm, f, 48, "rcun", "renv");     // RCUN: the register before RIDC, which the file read must skip
             Ui.Stop(fm);
         }
 
