@@ -245,30 +245,30 @@ namespace DALREDOR
             this.panel3.Size = new Size(296, 56);
             this.btn_s.Location = new Point(6, 14);
             this.btn_s.Name = "btn_s";
-            this.btn_s.Size = new Size(90, 26);
+            this.btn_s.Size = new Size(62, 26);
             this.btn_s.Click += new System.EventHandler(this.btn_s_Click);
-            this.errcnt_l.Location = new Point(104, 6);
+            this.errcnt_l.Location = new Point(74, 6);
             this.errcnt_l.Name = "errcnt_l";
             this.errcnt_l.Size = new Size(92, 16);
-            this.errcnt_tb.Location = new Point(106, 26);
+            this.errcnt_tb.Location = new Point(76, 26);
             this.errcnt_tb.Name = "errcnt_tb";
             this.errcnt_tb.ReadOnly = true;
             this.errcnt_tb.Size = new Size(70, 19);
             this.errcnt_tb.TextAlign = HorizontalAlignment.Right;
             this.errcnt_tb.Click += new System.EventHandler(this.errcnt_tb_Click);
-            this.label41.Location = new Point(178, 29);
+            this.label41.Location = new Point(148, 29);
             this.label41.Name = "label41";
             this.label41.Size = new Size(14, 16);
             this.label41.Text = "d";
-            this.cyccnt_l.Location = new Point(198, 6);
+            this.cyccnt_l.Location = new Point(168, 6);
             this.cyccnt_l.Name = "cyccnt_l";
-            this.cyccnt_l.Size = new Size(92, 16);
-            this.cyccnt_tb.Location = new Point(200, 26);
+            this.cyccnt_l.Size = new Size(124, 16);
+            this.cyccnt_tb.Location = new Point(170, 26);
             this.cyccnt_tb.Name = "cyccnt_tb";
             this.cyccnt_tb.ReadOnly = true;
             this.cyccnt_tb.Size = new Size(70, 19);
             this.cyccnt_tb.TextAlign = HorizontalAlignment.Right;
-            this.label42.Location = new Point(272, 29);
+            this.label42.Location = new Point(242, 29);
             this.label42.Name = "label42";
             this.label42.Size = new Size(14, 16);
             this.label42.Text = "d";
@@ -278,10 +278,10 @@ namespace DALREDOR
             //
             this.tbl_1.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
             this.tbl_1.ColumnCount = 17;
-            this.tbl_1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150F));
+            this.tbl_1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 182F));
             for (int i = 0; i < 16; i++)
             {
-                this.tbl_1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 54F));
+                this.tbl_1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 52F));
             }
             this.tbl_1.RowCount = 8;
             for (int i = 0; i < 8; i++)
@@ -432,10 +432,10 @@ namespace DALREDOR
             //
             this.tbl_2.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
             this.tbl_2.ColumnCount = 17;
-            this.tbl_2.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150F));
+            this.tbl_2.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 182F));
             for (int i = 0; i < 16; i++)
             {
-                this.tbl_2.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 54F));
+                this.tbl_2.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 52F));
             }
             this.tbl_2.RowCount = 8;
             for (int i = 0; i < 8; i++)
@@ -586,10 +586,10 @@ namespace DALREDOR
             //
             this.tbl_3.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
             this.tbl_3.ColumnCount = 17;
-            this.tbl_3.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150F));
+            this.tbl_3.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 182F));
             for (int i = 0; i < 16; i++)
             {
-                this.tbl_3.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 54F));
+                this.tbl_3.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 52F));
             }
             this.tbl_3.RowCount = 8;
             for (int i = 0; i < 8; i++)
@@ -740,10 +740,10 @@ namespace DALREDOR
             //
             this.tbl_4.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
             this.tbl_4.ColumnCount = 17;
-            this.tbl_4.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150F));
+            this.tbl_4.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 182F));
             for (int i = 0; i < 16; i++)
             {
-                this.tbl_4.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 54F));
+                this.tbl_4.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 52F));
             }
             this.tbl_4.RowCount = 8;
             for (int i = 0; i < 8; i++)
