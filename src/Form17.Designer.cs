@@ -158,6 +158,8 @@ namespace DALREDOR
             this.data_tx.MaxLength = 11;
             this.data_tx.Size = new Size(73, 19);
             this.data_tx.TextAlign = HorizontalAlignment.Right;
+            this.data_tx.KeyDown += new KeyEventHandler(this.data_tx_KeyDown);
+            this.data_tx.KeyPress += new KeyPressEventHandler(this.data_tx_KeyPress);
             this.base_lx.Location = new Point(138, 28);
             this.base_lx.Size = new Size(20, 18);
             this.btn_w.Location = new Point(145, 58);
@@ -172,14 +174,14 @@ namespace DALREDOR
             this.panel6.Controls.Add(this.btn_fread);
             this.panel6.Controls.Add(this.btn_fwrite);
             this.panel6.Location = new Point(183, 152);
-            this.panel6.Size = new Size(85, 90);
+            this.panel6.Size = new Size(120, 90);
             this.btn_fread.Location = new Point(5, 15);
-            this.btn_fread.Size = new Size(75, 23);
+            this.btn_fread.Size = new Size(110, 23);
             this.btn_fread.Text = "READ FILE";
             this.btn_fread.UseVisualStyleBackColor = true;
             this.btn_fread.Click += new System.EventHandler(this.btn_fread_Click);
             this.btn_fwrite.Location = new Point(5, 50);
-            this.btn_fwrite.Size = new Size(75, 23);
+            this.btn_fwrite.Size = new Size(110, 23);
             this.btn_fwrite.Text = "WRITE FILE";
             this.btn_fwrite.UseVisualStyleBackColor = true;
             this.btn_fwrite.Click += new System.EventHandler(this.btn_fwrite_Click);

@@ -40,6 +40,7 @@ namespace DALREDOR
         public byte[] portrd = new byte[4];
         public int gidx;
         public byte RCom;
+        private int KeyCansel;
 
         public Form17(FormMain f)
         {
@@ -142,6 +143,39 @@ namespace DALREDOR
             base_lx.Text = (Base_X[gidx] == 0) ? "h" : "d";
             data_tx.Focus();
             data_tx.SelectAll();
+        }
+
+        /// <summary>
+        /// As Form21's data_tx_KeyDown: a key that is not a digit of the register's base (base_lx) is
+        /// refused by data_tx_KeyPress, except a leading '-' for the signed register PRMV.
+        /// </summary>
+        private void data_tx_KeyDown(object sender, KeyEventArgs e)
+        {
+            int wk = (int)e.KeyCode;
+            if ((e.KeyCode == Keys.Delete) || (e.KeyCode == Keys.Left) || (e.KeyCode == Keys.Right) || (e.KeyCode == Keys.ShiftKey) || (e.KeyCode == Keys.Back))
+            {
+                return;
+            }
+            if (e.KeyCode == Keys.Return)
+            {
+                btn_w.Focus();
+            }
+            if (((wk < 48) || (57 < wk)) && ((wk < 96) || (105 < wk)) && ((base_lx.Text != "h") || (wk < 65) || (70 < wk)))
+            {
+                if (((wk != 109) && (wk != 189)) || (gidx != 0) || (data_tx.SelectionStart != 0) || data_tx.Text.Substring(data_tx.SelectionLength).StartsWith("-"))
+                {
+                    KeyCansel = 1;
+                }
+            }
+        }
+
+        private void data_tx_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (KeyCansel == 1)
+            {
+                KeyCansel = 0;
+                e.Handled = true;   //入力を打ち消す
+            }
         }
 
         private void btn_w_Click(object sender, EventArgs e)

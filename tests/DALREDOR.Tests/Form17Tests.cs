@@ -61,6 +61,24 @@ namespace DALREDOR.Tests
             Ui.Stop(fm);
         }
 
+        [Theory]
+        [InlineData(8, Keys.G, Keys.A)]     // RENV1, hex
+        [InlineData(1, Keys.A, Keys.D7)]    // PRFL, decimal
+        public void KeyThatIsNotADigitOfTheRegistersBaseIsRefused(int reg, Keys refused, Keys taken)
+        {
+            FormMain fm = Ui.StartCommunication();
+            Form17 f = Open(fm);
+            Ui.DoubleClick(Ui.Get<Label[]>(f, "Reg_X")[reg]);
+            foreach (Keys key in new[] { refused, taken })
+            {
+                KeyPressEventArgs press = new KeyPressEventArgs((char)key);
+                Ui.Call(f, "data_tx_KeyDown", null, new KeyEventArgs(key));
+                Ui.Call(f, "data_tx_KeyPress", null, press);
+                Assert.Equal(key == refused, press.Handled);
+            }
+            Ui.Stop(fm);
+        }
+
         [Fact]
         public void FileSavesTheRegistersAndSendsThemBack()
         {
