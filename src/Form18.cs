@@ -51,6 +51,10 @@ namespace DALREDOR
 
             // コントロールの初期化
             this._tabControl.SuspendLayout();
+            // The focus leaves a page before the pages go, for the tab control, where removing the
+            // page would move it: under Mono that move comes when no page is left, and the tab
+            // control's OnEnter then throws.
+            if (this._tabControl.ContainsFocus) this._tabControl.Focus();
             // Clearing detaches the pages from the control but the TabPage objects stay referenced
             // in _tabPageInfos, so they can be added back.
             this._tabControl.TabPages.Clear();
@@ -646,6 +650,7 @@ namespace DALREDOR
             c_jump_label.Items.Clear();
 
             SelRow = -1;
+            MousePF = -1;
             RowIndexWork = 0;
 
         }

@@ -3,10 +3,11 @@
  * program, where Mono looks for "user32" and "winmm.dll". */
 #include <time.h>
 
-/* No input is ever reported as waiting: Form18 then skips its DoEvents. */
+/* Input is always reported as possibly waiting (this stand-in cannot look into the X queue), so
+ * Form18's CheckWindowsEvent runs DoEvents and handles pending clicks, such as STOP, during a wait. */
 long long GetInputState(void)
 {
-    return 0;
+    return 1;
 }
 
 /* Milliseconds since an arbitrary start, as timeGetTime counts them. */

@@ -171,6 +171,35 @@ namespace DALREDOR.Tests
         }
 
         [Fact]
+        public void StopDuringAWaitStepEndsTheRunBeforeTheNextStep()
+        {
+            FormMain fm = Ui.StartCommunication();
+            Form18 f = Open(fm);
+            Drop(f, Wait, 1); Select(f, 2); Set(f, "t_time", "2000");
+            Drop(f, Reg, 3); Select(f, 4); Set(f, "cb_AddSub", 3); Set(f, "t_subv", "1");        // REG0 + 1
+            Press(f, () => Ui.Click(f, "btn_start"), "btn_stop");
+            Assert.Equal(0, Ui.Get<ushort[]>(f, "REG")[0]);
+            Ui.Stop(fm);
+        }
+
+        [Fact]
+        public void PointerLeavesTheFlowAfterAShorterFileIsRead()
+        {
+            FormMain fm = Ui.StartCommunication();
+            Form18 f = Open(fm);
+            Drop(f, Reg, 1); Drop(f, Reg, 3);
+            Select(f, 4);
+            Ui.Call(f, "FlowChart_CellMouseMove", null, Cell(4));      // the pointer over the last step
+            string file = Path.Combine(Ui.Files, "short.pcl");
+            File.WriteAllText(file, "LINE=00001\r\n");                 // refused: the flow is emptied
+            Ui.Answer(() => Ui.Click(f, "btn_fread"), "No", file);
+            Ui.Call(f, "FlowChart_MouseLeave", null, EventArgs.Empty);
+            Assert.Equal("", Flow(f));
+            File.Delete(file);
+            Ui.Stop(fm);
+        }
+
+        [Fact]
         public void LabelAndJumpChecksGiveTheirMessages()
         {
             FormMain fm = Ui.StartCommunication();
