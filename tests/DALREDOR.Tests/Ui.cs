@@ -38,6 +38,14 @@ namespace DALREDOR.Tests
         /// <summary>Starts the main window on the station file (default settings unless kept).</summary>
         public static FormMain Start(string stations = null, bool keepSettings = false)
         {
+            // Windows a failed test left open are closed, so that their timers stop; an exception in a
+            // handler run by the message loop fails the test at Stop instead of waiting in Mono's dialog.
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                f.Close();
+            }
+            Application.ThreadException -= Thrown;
+            Application.ThreadException += Thrown;
             if (!keepSettings)
             {
                 File.Delete(IniFile);
@@ -66,6 +74,16 @@ namespace DALREDOR.Tests
             }
             fm.Close();
             fm.Dispose();
+            Exception e = thrown;
+            thrown = null;
+            if (e != null) throw new InvalidOperationException("A handler run by the message loop threw", e);
+        }
+
+        static Exception thrown;
+
+        static void Thrown(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            thrown = thrown ?? e.Exception;
         }
 
         static MemberInfo Member(object o, string name)
@@ -141,6 +159,7 @@ namespace DALREDOR.Tests
         public static List<string> Answer(Action action, string button = null, string file = null)
         {
             List<string> seen = new List<string>();
+            bool clicking = false;
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += (s, e) =>
@@ -152,11 +171,14 @@ namespace DALREDOR.Tests
                     if (b != null) b.PerformClick();
                     else f.Close();
                 }
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
+                // Mono fires no tick while one runs: a box that the dialog's button shows (an existing file to
+                // replace) is answered by later ticks only if the button is clicked after this tick.
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm" && !clicking).ToList())
                 {
                     object dialog = Get(f, "owner");
                     Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
-                    Get<Button>(dialog, "openSaveButton").PerformClick();
+                    clicking = true;
+                    f.BeginInvoke((Action)(() => { Get<Button>(dialog, "openSaveButton").PerformClick(); clicking = false; }));
                 }
             };
             timer.Start();
