@@ -121,6 +121,7 @@ namespace DALREDOR
                 }
                 bitdt = (byte)(bitdt << 1);
             }
+            port2 = Data;
         }
 
         public void OutputPort3_Set(byte Data)
