@@ -650,7 +650,7 @@ namespace DALREDOR
 			// edit is checked first, so a duplicate label is not left behind on the previous
 			// block.
 			if ((MouseFlag == 1) && (SelRow > 0)) {
-				ProFlag = true;
+				ProFlag = false;
 				LabelErrorCheck();
 				ProFlag = false;
 				if (e.Delta > 0)
