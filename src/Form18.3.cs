@@ -392,7 +392,7 @@ namespace DALREDOR
 			COMM[SelTag, 1] = (ushort)Convert.ToInt32(t_time.Text);
 			ChangeWaitText();
 			ProFlag = true;
-			tb_MaskVal2.Text = t_time.Text;
+			tb_MaskVal2.Text = COMM[SelTag, 1].ToString("X");
 			ProFlag = false;
 		}
 
@@ -522,7 +522,7 @@ namespace DALREDOR
 			string dtext = lv_Message.Items[lv_Message.SelectedItems[0].Index ].SubItems[0].Text;
 			// Only message lines starting with four hex digits followed by " :" refer to a
 			// flowchart row. Those digits are parsed as the row index.
-			if((dtext[4] == ' ')&&(dtext[5] == ':'))
+			if((dtext.Length > 5)&&(dtext[4] == ' ')&&(dtext[5] == ':'))
 			{
 				string dtext2 = dtext.Substring(0,4);
 				int dp = Convert.ToInt32(dtext2, 16);
@@ -807,19 +807,19 @@ namespace DALREDOR
 						}
 						else
 						{
-							// Continuing the example: RP0 = 50000^2 - 50^2 = 2,499,997,500, which
-							// still fits in a uint. The up-ramp pulse count is
+							// Continuing the example: RPsq = 50000^2 - 50^2 = 2,499,997,500, computed
+							// in double. The up-ramp pulse count is
 							// 2,499,997,500*10/(10*50000), which is 49999.
-							RP0 = FL * FL - FL6 * FL6;
+							double RPsq = (double)FL * FL - (double)FL6 * FL6;
 							if(PMODE[SelTag] == 2)
 							{
-								RP2 = RP0 * (RD0 + 1.0) / ((MgD + 1.0) * 50000);
-								RP3 = RP0 * (RD1 + 1.0) / ((MgD + 1.0) * 50000);
+								RP2 = RPsq * (RD0 + 1.0) / ((MgD + 1.0) * 50000);
+								RP3 = RPsq * (RD1 + 1.0) / ((MgD + 1.0) * 50000);
 							}
 							else if(PMODE[SelTag] == 3)
 							{
-								RP2 = RP0 * (RD0 + 1.0) / ((MgD + 1.0) * 25000);
-								RP3 = RP0 * (RD1 + 1.0) / ((MgD + 1.0) * 25000);
+								RP2 = RPsq * (RD0 + 1.0) / ((MgD + 1.0) * 25000);
+								RP3 = RPsq * (RD1 + 1.0) / ((MgD + 1.0) * 25000);
 							}
 							else
 							{
