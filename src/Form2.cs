@@ -33,6 +33,7 @@ namespace DALREDOR
             // after the status check.
             ftStatus = (FTDI.FT_STATUS)hZENBETEC.ZENBETECCenterReadSts(ref Status, ref IntStatus);
             FTDI_processing();
+            if (ftStatus != FTDI.FT_STATUS.FT_OK) return;
             fm1.Status = Status;
             fm1.IntStatus = IntStatus;
             fm1.StsDataDisp();
@@ -143,6 +144,7 @@ namespace DALREDOR
 
             ftStatus = (FTDI.FT_STATUS)hZENBETEC.ZENBETECCenterComdWriteStatusReset(data);
             FTDI_processing();
+            if (ftStatus != FTDI.FT_STATUS.FT_OK) return;
             
             // Reads the registers again so the window shows the state after the clear.
             Status_Disp();
