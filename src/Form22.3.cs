@@ -598,7 +598,7 @@ namespace DALREDOR
         {
             if (com_t.Text == "")
                 return;
-            RCom = (byte)Convert.ToInt32(com_t.Text, 16);
+            try { RCom = (byte)Convert.ToInt32(com_t.Text, 16); } catch (Exception) { return; }
             // Commands below 0x80 disable all four data boxes. This matters when writing:
             // btn_w_Click only sends data from enabled boxes.
             if (RCom < 0x80)
@@ -1179,7 +1179,7 @@ namespace DALREDOR
                             // Double.TryParse, where text that fails to parse gives 0, and is
                             // truncated to int.
                             if (base_lx.Text == "h")
-                                WriteDx = Convert.ToInt32(data_tx.Text, 16);
+                                WriteDx = (data_tx.Text == "") ? 0 : Convert.ToInt32(data_tx.Text, 16);
                             else
                             {
                                 Double dset;
