@@ -46,7 +46,7 @@ namespace DALREDOR
                         // Only axis lines give a register index. A base line returns -1, so it
                         // updates the stored base but queues nothing. The register value is queued
                         // before the write command for that register.
-                        if ((rtn > 0) && (WriteF[rtn] == 2))
+                        if ((rtn >= 0) && (WriteF[rtn] == 2))
                         {
                             hZENBETEC.MNETG9004APCLWrite_REG_PileUp(Axis    , fm1.Bit_if[dno]   , RegValue          , ref od1_index); 
                             hZENBETEC.MNETG9004APCLWrite_COM_PileUp(Axis    , fm1.Bit_if[dno]   , (byte)RegW[rtn]   , ref od1_index);
@@ -188,6 +188,7 @@ namespace DALREDOR
             string str2 = "G9004A + PCL6125";
             string str3 = "G9004A + PCL6145";
 
+            if (str.Length == 0) return cnt;
             if (str [0] == '#')
             {
                 if (str.Length > 2)
