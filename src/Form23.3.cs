@@ -927,6 +927,7 @@ namespace DALREDOR
             // SFlag is 1 when the current text already starts with '-'.
             int SFlag = 0;
             keyInt = (int)e.KeyCode; //入力文字保存
+            KeyCansel = 0;
 
             // These keys are passed through before any check, so deleting never sets KeyCansel.
             if ((e.KeyCode == Keys.Delete) ||
