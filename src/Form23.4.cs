@@ -21,6 +21,7 @@ namespace DALREDOR
             Int32 KeyCode, z = 0;
 
             KeyCode = (int)e.KeyCode;
+            KeyCansel = 0;
 
             // Editing and navigation keys return at once, so they skip the range check on the text
             // they change.
@@ -237,7 +238,7 @@ namespace DALREDOR
                                 // uint, so values up to FFFFFFFF keep their bit pattern.
                                 if (base_lx.Text == "h")
                                 {
-                                    WriteDx = Convert.ToInt32(data_tx.Text, 16);
+                                    WriteDx = (data_tx.Text.Length == 0) ? 0 : Convert.ToInt32(data_tx.Text, 16);
                                 }
                                 else
                                 {
@@ -245,7 +246,7 @@ namespace DALREDOR
                                     // TryParse fails, s is 0 and 0 is written.
                                     Double s;
                                     Double.TryParse(data_tx.Text, out s);
-                                    WriteDx = (int)s;
+                                    WriteDx = (int)(long)s;
                                 }
                                 // The register value must be queued before the command that uses
                                 // it, since the command is what makes the chip take the value.
@@ -260,13 +261,13 @@ namespace DALREDOR
                             {
                                 if (base_ly.Text == "h")
                                 {
-                                    WriteDy = Convert.ToInt32(data_ty.Text, 16);
+                                    WriteDy = (data_ty.Text.Length == 0) ? 0 : Convert.ToInt32(data_ty.Text, 16);
                                 }
                                 else
                                 {
                                     Double s;
                                     Double.TryParse(data_ty.Text, out s);
-                                    WriteDy = (int)s;
+                                    WriteDy = (int)(long)s;
                                 }
 
                                 hZENBETEC.MNETG9004APCLWrite_REG_PileUp(i, fm1.Bit_if[dno], (uint)WriteDy, ref od1_index);
@@ -280,13 +281,13 @@ namespace DALREDOR
                             {
                                 if (base_lz.Text == "h")
                                 {
-                                    WriteDz = Convert.ToInt32(data_tz.Text, 16);
+                                    WriteDz = (data_tz.Text.Length == 0) ? 0 : Convert.ToInt32(data_tz.Text, 16);
                                 }
                                 else
                                 {
                                     Double s;
                                     Double.TryParse(data_tz.Text, out s);
-                                    WriteDz = (int)s;
+                                    WriteDz = (int)(long)s;
                                 }
 
                                 hZENBETEC.MNETG9004APCLWrite_REG_PileUp(i, fm1.Bit_if[dno], (uint)WriteDz, ref od1_index);
@@ -300,13 +301,13 @@ namespace DALREDOR
                             {
                                 if (base_lu.Text == "h")
                                 {
-                                    WriteDu = Convert.ToInt32(data_tu.Text, 16);
+                                    WriteDu = (data_tu.Text.Length == 0) ? 0 : Convert.ToInt32(data_tu.Text, 16);
                                 }
                                 else
                                 {
                                     Double s;
                                     Double.TryParse(data_tu.Text, out s);
-                                    WriteDu = (int)s;
+                                    WriteDu = (int)(long)s;
                                 }
 
                                 hZENBETEC.MNETG9004APCLWrite_REG_PileUp(i, fm1.Bit_if[dno], (uint)WriteDu, ref od1_index);
@@ -396,8 +397,9 @@ namespace DALREDOR
                                 {
                                     MessageBox.Show(" File Error" + System.Environment.NewLine + " Not a data file for PCL6025B!", "Error");
                                 }
-                                // This returns with the reader left open and CommFlag still at 5,
-                                // and frames queued from earlier lines stay unsent.
+                                // This returns with CommFlag still at 5, and frames queued from
+                                // earlier lines stay unsent.
+                                objReader.Close();
                                 return;
                             }
                             else if (Ret == -3)
@@ -410,6 +412,7 @@ namespace DALREDOR
                                 {
                                     MessageBox.Show(" File Error" + System.Environment.NewLine + " Not a data file for PCL6045BL!", "Error");
                                 }
+                                objReader.Close();
                                 return;
                             }
                             else if (Ret == -4)
@@ -422,6 +425,7 @@ namespace DALREDOR
                                 {
                                     MessageBox.Show(" File Error" + System.Environment.NewLine + " Not a data file for PCL6046!", "Error");
                                 }
+                                objReader.Close();
                                 return;
                             }
                         }
@@ -451,7 +455,11 @@ namespace DALREDOR
             String no45 = "G9004A + PCL6045BL";
             String no46 = "G9004A + PCL6046";
 
-            // str[0] throws on an empty line.
+            // An empty line is skipped like a comment line.
+            if (str.Length == 0)
+            {
+                return -1;
+            }
             if (str[0] == '#')
             {
                 if (fm1.AxisNum[dno] == 2)
