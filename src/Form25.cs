@@ -46,6 +46,7 @@ namespace DALREDOR
             // Any key outside 0x20..0xE2 is flagged, except the listed editing keys. KeyPress then
             // swallows the character, since KeyDown alone cannot cancel the typed character.
             int nKeyValue = (ushort)e.KeyCode;
+            KeyCansel = 0;
             if( ( e.KeyCode == Keys.Delete ) || (e.KeyCode == Keys.Left ) ||
                 ( e.KeyCode == Keys.Right ) || (e.KeyCode == Keys.ShiftKey) ||
                 ( e.KeyCode == Keys.Return ) || (e.KeyCode == Keys.Back))
