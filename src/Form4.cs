@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Text;
+using System.Globalization;
 
 namespace DALREDOR
 {
@@ -27,10 +28,12 @@ namespace DALREDOR
           {
                if (t_dno.Text != "")
                {
-                    int dno = Convert.ToInt32(t_dno.Text, 10);
+                    int dno;
+                    if (!int.TryParse(t_dno.Text, NumberStyles.None, CultureInfo.InvariantCulture, out dno))
+                         dno = int.MaxValue;
 
                     // Device numbers above 63 hide the transfer button, so btn_4000h_Click only
-                    // runs with 0..63. Non-digit text throws from Convert before this check.
+                    // runs with 0..63. Non-digit or overlong text is treated as out of range.
                     if (dno > 63)
                     {
                          l_dno_hex.Text = "(--h)";
@@ -81,13 +84,19 @@ namespace DALREDOR
                if (t_wrdata.Text != "")
                {
                     // A value above FFFF hides WRITE, so btn_wr_Click's ToUInt16 gets at most 16
-                    // bits. Clearing the box leaves the button's visibility unchanged.
-                    uint wdata = (uint)Convert.ToInt32(t_wrdata.Text, 16);
+                    // bits. Clearing the box hides the button.
+                    uint wdata;
+                    if (!uint.TryParse(t_wrdata.Text, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out wdata))
+                         wdata = uint.MaxValue;
 
                     if (wdata > 0xffff)
                          btn_wr.Visible = false;
                     else
                          btn_wr.Visible = true;
+               }
+               else
+               {
+                    btn_wr.Visible = false;
                }
           }
 
@@ -435,8 +444,8 @@ namespace DALREDOR
                               
                               ftStatus = hZENBETEC.ZENBETECCenterWriteFIFO(midway, midfrm);
 
-                              // A failed write calls FTDI_processing, which closes the forms, yet
-                              // the loop keeps reading the file.
+                              // A failed write calls FTDI_processing, which closes the forms, and
+                              // the load ends there.
                               if (ftStatus == FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
                               {
                                    tb_trans.Text += (midstr + "\r\n");
@@ -446,6 +455,7 @@ namespace DALREDOR
                               else
                               {
                                    FTDI_processing();
+                                   return;
                               }
                          }
                     }
