@@ -1019,9 +1019,9 @@ namespace DALREDOR
         {
 			uint	hex_a;
 
-            // An empty field returns at once and leaves the button as it was, since an empty
+            // An empty field hides the write button and returns at once, since an empty
             // string cannot be parsed.
-            if( b_5000h.Text == "" )	{ return; }
+            if( b_5000h.Text == "" )	{ btn_5000h.Visible = false; return; }
 
             hex_a = (uint)Convert.ToInt32(b_5000h.Text, 16);
             // One hex byte at most; larger entries hide the write button.
@@ -1136,8 +1136,8 @@ namespace DALREDOR
 					}
 					break;
 				}
-				FTDI_processing();
 			}
+			FTDI_processing();
 		}
 
         private void b_5200h_TextChanged(object sender, System.EventArgs e)
@@ -1185,8 +1185,8 @@ namespace DALREDOR
 					}
 					break;
 				}
-				FTDI_processing();
 			}
+			FTDI_processing();
 		}
 
         private void b_5300h_TextChanged(object sender, System.EventArgs e)
