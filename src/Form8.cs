@@ -37,9 +37,9 @@ namespace DALREDOR
         {
             //(1) グループへのSTA出力チャネルの割り当て
             command = 1;
-            // Int16.Parse throws on empty or non-numeric text, and the combo box is editable, so
-            // typed values outside 0 to 7 also reach the call.
-            group = Int16.Parse(GNO.Text);
+            // The combo box is editable, so empty or non-numeric text is rejected here, while
+            // typed values outside 0 to 7 still reach the call.
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             // Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
@@ -54,7 +54,7 @@ namespace DALREDOR
         {
             //(2) グループへのSTP出力チャネルの割り当て
             command = 2;
-            group = Int16.Parse(GNO.Text);
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
@@ -65,7 +65,7 @@ namespace DALREDOR
         {
             //(3) グループへのEMG出力チャネルの割り当て
             command = 3;
-            group = Int16.Parse(GNO.Text);
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
@@ -76,7 +76,7 @@ namespace DALREDOR
         {
             //(4) グループへのSRST出力チャネルの割り当て
             command = 4;
-            group = Int16.Parse(GNO.Text);
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
@@ -87,7 +87,7 @@ namespace DALREDOR
         {
             //(5) グループへのLTC出力チャネルの割り当て
             command = 5;
-            group = Int16.Parse(GNO.Text);
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
@@ -98,7 +98,7 @@ namespace DALREDOR
         {
             //(6) グループへのSTOP出力チャネルの割り当て
             command = 6;
-            group = Int16.Parse(GNO.Text);
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
@@ -109,7 +109,7 @@ namespace DALREDOR
         {
             //(7) グループへのSDSTP出力チャネルの割り当て
             command = 7;
-            group = Int16.Parse(GNO.Text);
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
@@ -120,7 +120,7 @@ namespace DALREDOR
         {
             //(8) グループへのFCHGL出力チャネルの割り当て
             command = 8;
-            group = Int16.Parse(GNO.Text);
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
@@ -131,7 +131,7 @@ namespace DALREDOR
         {
             //(9) グループへのFCHGH出力チャネルの割り当て
             command = 9;
-            group = Int16.Parse(GNO.Text);
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
@@ -142,7 +142,7 @@ namespace DALREDOR
         {
             //(10) グループへのFSCHL出力チャネルの割り当て
             command = 10;
-            group = Int16.Parse(GNO.Text);
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
@@ -153,7 +153,7 @@ namespace DALREDOR
         {
             //(11) グループへのFSCHH出力チャネルの割り当て
             command = 11;
-            group = Int16.Parse(GNO.Text);
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
@@ -166,7 +166,7 @@ namespace DALREDOR
             command = 12;
             command = 12;
             command = 12;
-            group = Int16.Parse(GNO.Text);
+            if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
             //FTDIコマンドが正しく送信できたかのチェックとエラー時の処理
