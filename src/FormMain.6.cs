@@ -606,7 +606,7 @@ namespace DALREDOR
                     ab = Convert.ToByte(amd_tx.Text, 16);
                     // Each error flag byte holds one bit per device at position dno % 8, and any
                     // nonzero input is treated as 1. For example, dno 10 with input 5 sends 0x04.
-                    if (ab != 0) ab = (byte)((ab & 0x01) << dno % 8);    // 簡略化（0以外は1とする）
+                    if (ab != 0) ab = (byte)(0x01 << dno % 8);    // 簡略化（0以外は1とする）
                     ftStatus = hZENBETEC.ZENBETECCenterWriteErrFlg(dno, ab);
 
                 } else if (ans >= 192 & ans < 224) {    // 割込み設定
@@ -732,9 +732,9 @@ namespace DALREDOR
             byte data;
             Int16 di = Int16.Parse((dno / 2).ToString());
             if (dno % 2 == 0) {
-                data = (byte)(Intflg_2D[di] & 0x0F);
-            } else {
                 data = (byte)(Intflg_2D[di] & 0xF0);
+            } else {
+                data = (byte)(Intflg_2D[di] & 0x0F);
             }
             ftStatus = hZENBETEC.ZENBETECCenterWriteIntFlg(dno, data);
         }
