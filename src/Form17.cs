@@ -152,6 +152,7 @@ namespace DALREDOR
         private void data_tx_KeyDown(object sender, KeyEventArgs e)
         {
             int wk = (int)e.KeyCode;
+            KeyCansel = 0;
             if ((e.KeyCode == Keys.Delete) || (e.KeyCode == Keys.Left) || (e.KeyCode == Keys.Right) || (e.KeyCode == Keys.ShiftKey) || (e.KeyCode == Keys.Back))
             {
                 return;

@@ -669,6 +669,7 @@ namespace DALREDOR
         private void com_t_KeyDown(object sender, KeyEventArgs e)
         {
             int wk;
+            KeyCansel = 0;
 
             wk = (int)e.KeyCode;
             if ((e.KeyCode == Keys.Delete) || (e.KeyCode == Keys.Left) || (e.KeyCode == Keys.Right) || (e.KeyCode == Keys.ShiftKey) || (e.KeyCode == Keys.Back))
@@ -733,6 +734,7 @@ namespace DALREDOR
         {
             int wk, u, l;
             int w1 = 0;
+            KeyCansel = 0;
 
             wk = (int)e.KeyCode;
             if ((e.KeyCode == Keys.Delete) || (e.KeyCode == Keys.Left) || (e.KeyCode == Keys.Right) || (e.KeyCode == Keys.ShiftKey) || (e.KeyCode == Keys.Back))
@@ -833,6 +835,7 @@ namespace DALREDOR
         {
             int wk, u, l;
             int w1 = 0;
+            KeyCansel = 0;
             
             wk = (int)e.KeyCode;
             if ((e.KeyCode == Keys.Delete) || (e.KeyCode == Keys.Left) || (e.KeyCode == Keys.Right) || (e.KeyCode == Keys.ShiftKey) || (e.KeyCode == Keys.Back))
@@ -934,6 +937,7 @@ namespace DALREDOR
         {
             int wk, u, l;
             int w1 = 0;
+            KeyCansel = 0;
 
             wk = (int)e.KeyCode;
             if ((e.KeyCode == Keys.Delete) || (e.KeyCode == Keys.Left) || (e.KeyCode == Keys.Right) || (e.KeyCode == Keys.ShiftKey) || (e.KeyCode == Keys.Back))
@@ -1035,6 +1039,7 @@ namespace DALREDOR
         {
             int wk, u, l;
             int w1 = 0;
+            KeyCansel = 0;
 
             wk = (int)e.KeyCode;
             if ((e.KeyCode == Keys.Delete) || (e.KeyCode == Keys.Left) || (e.KeyCode == Keys.Right) || (e.KeyCode == Keys.ShiftKey) || (e.KeyCode == Keys.Back))

@@ -551,8 +551,9 @@ namespace DALREDOR
         private void com_t_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             int kcode = (int)e.KeyCode;
+            KeyCansel = 0;
 
-            // Editing and cursor keys pass without any check, so KeyCansel stays as it was.
+            // Editing and cursor keys pass without any check.
             if (e.KeyCode == System.Windows.Forms.Keys.Delete ||
                 e.KeyCode == System.Windows.Forms.Keys.Left ||
                 e.KeyCode == System.Windows.Forms.Keys.Right ||
@@ -620,6 +621,7 @@ namespace DALREDOR
         private void data_tx_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             int kcode, minus_f = 0;
+            KeyCansel = 0;
 
             kcode = (int)e.KeyCode;
 
@@ -766,6 +768,7 @@ namespace DALREDOR
         private void data_ty_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             int kcode, minus_f=0;
+            KeyCansel = 0;
 
             kcode = (int)e.KeyCode;
 
@@ -885,6 +888,7 @@ namespace DALREDOR
         private void data_tz_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             int kcode, minus_f = 0;
+            KeyCansel = 0;
 
             kcode = (int)e.KeyCode;
 
@@ -1003,6 +1007,7 @@ namespace DALREDOR
         private void data_tu_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             int kcode, minus_f = 0;
+            KeyCansel = 0;
 
             kcode = (int)e.KeyCode;
 

@@ -828,6 +828,7 @@ namespace DALREDOR
         private void com_t_KeyDown(object sender, KeyEventArgs e)
         {
             int keyInt;
+            KeyCansel = 0;
             // KeyDown cannot stop a character from being entered, so it only sets KeyCansel.
             // com_t_KeyPress then consumes the flag and discards the character.
             keyInt = (int)e.KeyCode; //入力文字保存
@@ -1109,6 +1110,7 @@ namespace DALREDOR
         //----------------------------------------------------------------------------------
         private void data_ty_KeyDown(object sender, KeyEventArgs e)
         {
+            KeyCansel = 0;
             // Same rules as data_tx_KeyDown, for the Y axis. The 0x96 and 0x86 checks read
             // RegV_Y[16] and RegV_Y[17], and the base comes from base_ly.
             int keyInt;
@@ -1276,6 +1278,7 @@ namespace DALREDOR
         //----------------------------------------------------------------------------------
         private void data_tz_KeyDown(object sender, KeyEventArgs e)
         {
+            KeyCansel = 0;
             // Same rules as data_tx_KeyDown, for the Z axis. The 0x96 and 0x86 checks read
             // RegV_Z[16] and RegV_Z[17], and the base comes from base_lz.
             int keyInt;

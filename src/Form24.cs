@@ -129,6 +129,7 @@ namespace DALREDOR
 
         private void ladrd_tx_KeyDown(object sender, KeyEventArgs e)
         {
+            KeyCansel = 0;
             const int k_del = 48;
             const int k_num9 = 57;
             const int k_numP0 = 96;

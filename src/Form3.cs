@@ -121,6 +121,7 @@ namespace DALREDOR
 
         private void b_KeyDown(object sender, KeyEventArgs e)
         {
+            KeyCansel = 0;
             //押されたキーが"どのキーなのか"をチェック
             int k = (int)e.KeyCode;
             // Editing and navigation keys pass through unchanged; every other key must be a digit.

@@ -55,6 +55,7 @@ namespace DALREDOR
           private void t_dno_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
           {
                int key = (int)e.KeyCode;
+               KeyCansel = 0;
 
                if ((e.KeyCode == Keys.Delete) || (e.KeyCode == Keys.Left) || (e.KeyCode == Keys.Right)
                     || (e.KeyCode == Keys.ShiftKey) || (e.KeyCode == Keys.Return) || (e.KeyCode == Keys.Back))
@@ -103,6 +104,7 @@ namespace DALREDOR
           private void t_wrdata_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
           {
                int key = (int)e.KeyCode;
+               KeyCansel = 0;
 
                if ((e.KeyCode == Keys.Delete) || (e.KeyCode == Keys.Left) || (e.KeyCode == Keys.Right)
                     || (e.KeyCode == Keys.ShiftKey) || (e.KeyCode == Keys.Return) || (e.KeyCode == Keys.Back))

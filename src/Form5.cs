@@ -957,6 +957,7 @@ namespace DALREDOR
         {	//KeyDownイベント	0～9のみ入力可能、不正文字はキーをキャンセル
 			int		kasci;
             kasci = e.KeyValue;
+            KeyCansel = 0;
 
 			// Editing and navigation keys are always let through; other keys are checked as
 			// digits.
@@ -1034,6 +1035,7 @@ namespace DALREDOR
         {	//KeyDownイベント	0～F、a～f、A～Fのみ入力可能、不正文字はキーをキャンセル
 			int		kasci;
             kasci = e.KeyValue;
+            KeyCansel = 0;
 
 			if	( ( e.KeyCode == Keys.Delete ) ||
 				  ( e.KeyCode == Keys.Left ) ||

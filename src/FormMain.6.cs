@@ -447,6 +447,7 @@ namespace DALREDOR
         /// <param name="sender">送信者</param>
         /// <param name="e">イベント引数</param>
         private void dno_tx_KeyDown(object sender, KeyEventArgs e) {
+            KeyCansel = 0;
             // Key filtering is split across two events. KeyDown only sets KeyCansel, and
             // tx_KeyPress then discards the character. Editing and navigation keys pass untouched.
             int key = 0x00;
@@ -501,6 +502,7 @@ namespace DALREDOR
         }
         private void amd_tx_KeyDown(object sender, KeyEventArgs e) {
             int key = 0x00;
+            KeyCansel = 0;
 
             key = (ushort)e.KeyCode;
             if (e.KeyCode == Keys.Delete ||
