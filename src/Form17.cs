@@ -190,7 +190,7 @@ namespace DALREDOR
             }
             if (base_lx.Text == "h")
             {
-                WriteD = Convert.ToInt32(data_tx.Text, 16);
+                WriteD = (data_tx.Text == "") ? 0 : Convert.ToInt32(data_tx.Text, 16);
             }
             else
             {

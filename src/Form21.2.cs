@@ -711,7 +711,7 @@ namespace DALREDOR
             {
                 return;
             }
-            RCom = (byte)Convert.ToInt32(com_t.Text, 16);
+            try { RCom = (byte)Convert.ToInt32(com_t.Text, 16); } catch (Exception) { return; }
             if ((RCom >= 128) && (RCom < 144))
             {
                 data_tx.Enabled = true;

@@ -29,7 +29,7 @@ namespace DALREDOR
               // from Convert.ToInt32.
               if (this.base_lx.Text == "h")
               {
-                this.WriteDx = Convert.ToInt32(this.data_tx.Text, 16);
+                this.WriteDx = this.data_tx.Text == "" ? 0 : Convert.ToInt32(this.data_tx.Text, 16);
               }
               else
               {
@@ -49,7 +49,7 @@ namespace DALREDOR
               {
                 if (this.base_ly.Text == "h")
                 {
-                  this.WriteDy = Convert.ToInt32(this.data_ty.Text, 16);
+                  this.WriteDy = this.data_ty.Text == "" ? 0 : Convert.ToInt32(this.data_ty.Text, 16);
                 }
                 else
                 {
@@ -68,7 +68,7 @@ namespace DALREDOR
               {
                 if (this.base_lz.Text == "h")
                 {
-                  this.WriteDz = Convert.ToInt32(this.data_tz.Text, 16);
+                  this.WriteDz = this.data_tz.Text == "" ? 0 : Convert.ToInt32(this.data_tz.Text, 16);
                 }
                 else
                 {
@@ -87,7 +87,7 @@ namespace DALREDOR
               {
                 if (this.base_lu.Text == "h")
                 {
-                  this.WriteDu = Convert.ToInt32(this.data_tu.Text, 16);
+                  this.WriteDu = this.data_tu.Text == "" ? 0 : Convert.ToInt32(this.data_tu.Text, 16);
                 }
                 else
                 {

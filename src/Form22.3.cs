@@ -1203,7 +1203,7 @@ namespace DALREDOR
                             if (data_ty.Enabled == true)
                             {
                                 if (base_ly.Text == "h")
-                                    WriteDy = Convert.ToInt32(data_ty.Text, 16);
+                                    WriteDy = (data_ty.Text == "") ? 0 : Convert.ToInt32(data_ty.Text, 16);
                                 else
                                 {
                                     Double dset;
@@ -1221,7 +1221,7 @@ namespace DALREDOR
                             if (data_tz.Enabled == true)
                             {
                                 if (base_lz.Text == "h")
-                                    WriteDz = Convert.ToInt32(data_tz.Text, 16);
+                                    WriteDz = (data_tz.Text == "") ? 0 : Convert.ToInt32(data_tz.Text, 16);
                                 else
                                 {
                                     Double dset;
@@ -1241,7 +1241,7 @@ namespace DALREDOR
                             if (data_tu.Enabled == true)
                             {
                                 if (base_lu.Text == "h")
-                                    WriteDu = Convert.ToInt32(data_tu.Text, 16);
+                                    WriteDu = (data_tu.Text == "") ? 0 : Convert.ToInt32(data_tu.Text, 16);
                                 else
                                 {
                                     Double dset;

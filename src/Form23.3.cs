@@ -896,9 +896,9 @@ namespace DALREDOR
         {
             // An empty box leaves RCom and the enable state unchanged.
             if (com_t.Text == "") return;
-            // The text is parsed as hex and text that is not hex makes the conversion throw. The
-            // byte cast keeps only the low 8 bits, so "1FF" gives 0xFF.
-            RCom = (byte)Convert.ToInt32(com_t.Text, 16);
+            // The text is parsed as hex; text that is not hex, such as a shifted digit, leaves RCom
+            // unchanged. The byte cast keeps only the low 8 bits, so "1FF" gives 0xFF.
+            try { RCom = (byte)Convert.ToInt32(com_t.Text, 16); } catch (Exception) { return; }
             // Commands below 0x80 are treated as read-only, so all four edit boxes are disabled.
             // From 0x80 up, all four are enabled.
             if (RCom < 0x80) //書込み禁止
