@@ -159,21 +159,24 @@ namespace DALREDOR
         int num;
         switch (num = this.RegData(str, ref RegData, ref Axis, ref file))
         {
-          // An error return leaves the file open and CommFlag at 5. Entries already queued are not
-          // sent.
+          // An error return closes the file and leaves CommFlag at 5. Entries already queued are
+          // not sent.
           case -4:
+            streamReader.Close();
             if (this.fm1.SelL == (short) 0)
               MessageBox.Show(" File Error" + Environment.NewLine + " PCD4641A用データファイルではありません!", "Error");
             else
               MessageBox.Show(" File Error" + Environment.NewLine + " Not a data file for PCD4641A!", "Error");
             return;
           case -3:
+            streamReader.Close();
             if (this.fm1.SelL == (short) 0)
               MessageBox.Show(" File Error" + Environment.NewLine + " PCD4621A用データファイルではありません!", "Error");
             else
               MessageBox.Show(" File Error" + Environment.NewLine + " Not a data file for PCD4621A!", "Error");
             return;
           case -2:
+            streamReader.Close();
             if (this.fm1.SelL == (short) 0)
               MessageBox.Show(" File Error" + Environment.NewLine + " PCD4611A用データファイルではありません!", "Error");
             else
@@ -211,7 +214,9 @@ namespace DALREDOR
       string str3 = "G9004A + PCD4641A";
       // A line starting with '#' is a header. If it names a board type this board accepts, file is
       // set to the axis count, which marks the file as valid. For example, a 4-axis board accepts
-      // headers of all three types. str[0] throws on an empty line.
+      // headers of all three types. An empty line has nothing to queue.
+      if (str.Length == 0)
+        return num1;
       if ((int) str[0] == 35)
       {
         if ((int) this.fm1.AxisNum[(int) this.dno] == 1)

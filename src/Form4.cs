@@ -461,6 +461,7 @@ namespace DALREDOR
                               }
                          }
                     }
+                    sr.Close();
 
                     if (send_cnt > 66)
                     {
