@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.Globalization;
 using FTD2XX_NET;
 
 namespace DALREDOR
@@ -96,9 +97,9 @@ namespace DALREDOR
             if (b_1200h.Text.Length > 0)
             {
                 int dno;
-                // Convert.ToInt32 throws on values beyond int range, such as eleven digits, before
-                // the 63 check can hide the button.
-                dno = Convert.ToInt32(b_1200h.Text, 10);
+                // Text that is not a number in int range, such as eleven digits, hides the button
+                // like a number above 63.
+                if (!int.TryParse(b_1200h.Text, NumberStyles.None, CultureInfo.InvariantCulture, out dno)) dno = int.MaxValue;
                 if (dno > 63)
                 {
                     l_1200h_hex.Text = "(--h)";
@@ -224,7 +225,7 @@ namespace DALREDOR
             if (b_1300h.Text.Length > 0)
             {
                 int dno;
-                dno = Convert.ToInt32(b_1300h.Text, 10);
+                if (!int.TryParse(b_1300h.Text, NumberStyles.None, CultureInfo.InvariantCulture, out dno)) dno = int.MaxValue;
                 if (dno > 63)
                 {
                     l_1300h_hex.Text = "(--h)";

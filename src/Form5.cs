@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Globalization;
 using FTD2XX_NET;
 
 namespace DALREDOR
@@ -1024,7 +1025,7 @@ namespace DALREDOR
             // string cannot be parsed.
             if( b_5000h.Text == "" )	{ btn_5000h.Visible = false; return; }
 
-            hex_a = (uint)Convert.ToInt32(b_5000h.Text, 16);
+            if (!uint.TryParse(b_5000h.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hex_a)) hex_a = uint.MaxValue;
             // One hex byte at most; larger entries hide the write button.
             if	( hex_a > 0x0FF )		{ btn_5000h.Visible = false; return; }
 
@@ -1098,9 +1099,9 @@ namespace DALREDOR
         {
 			uint	hex_a;
 
-            if( b_5100h.Text == "" )	{ return; }
+            if( b_5100h.Text == "" )	{ btn_5100h.Visible = false; return; }
 
-            hex_a = (uint)Convert.ToInt32(b_5100h.Text, 16);
+            if (!uint.TryParse(b_5100h.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hex_a)) hex_a = uint.MaxValue;
             // The error flag is a single bit, so only 0 or 1 shows the button.
             if	( hex_a  > 0x01 )		{ btn_5100h.Visible = false; return; }
 
@@ -1146,9 +1147,9 @@ namespace DALREDOR
         {
 			uint	hex_a;
 
-            if( b_5200h.Text == "" )	{ return; }
+            if( b_5200h.Text == "" )	{ btn_5200h.Visible = false; return; }
 
-            hex_a = (uint)Convert.ToInt32(b_5200h.Text, 16);
+            if (!uint.TryParse(b_5200h.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hex_a)) hex_a = uint.MaxValue;
             // Interrupt setting is one nibble per device, so only 0h to Fh is allowed.
             if	( hex_a  > 0x0F )		{ btn_5200h.Visible = false; return; }
 
@@ -1195,9 +1196,9 @@ namespace DALREDOR
         {
 			uint	hex_a;
 
-            if( b_5300h.Text == "" )	{ return; }
+            if( b_5300h.Text == "" )	{ btn_5300h.Visible = false; return; }
 
-            hex_a = (uint)Convert.ToInt32(b_5300h.Text, 16);
+            if (!uint.TryParse(b_5300h.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hex_a)) hex_a = uint.MaxValue;
             if	( hex_a  > 0x0F )		{ btn_5300h.Visible = false; return; }
 
             btn_5300h.Visible = true;
@@ -1239,9 +1240,9 @@ namespace DALREDOR
 		{
 			uint	hex_a;
 
-			if( b0_5400h.Text == "" )	{ return; }
+			if( b0_5400h.Text == "" )	{ btn_5400h.Visible = false; return; }
 
-			hex_a = (uint)Convert.ToInt32(b0_5400h.Text, 16);
+			if (!uint.TryParse(b0_5400h.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hex_a)) hex_a = uint.MaxValue;
 			// Each of P0 to P3 checks only its own field, so the shared button's visibility
 			// follows whichever field was edited last.
 			if	( hex_a  > 0x0FF )		{ btn_5400h.Visible = false; return; }
@@ -1253,8 +1254,8 @@ namespace DALREDOR
 		{
 			uint	hex_a;
 
-			if( b1_5400h.Text == "" )	{ return; }
-			hex_a = (uint)Convert.ToInt32(b1_5400h.Text, 16);
+			if( b1_5400h.Text == "" )	{ btn_5400h.Visible = false; return; }
+			if (!uint.TryParse(b1_5400h.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hex_a)) hex_a = uint.MaxValue;
 			if	( hex_a  > 0x0FF )		{ btn_5400h.Visible = false; return; }
 
 			btn_5400h.Visible = true;
@@ -1264,8 +1265,8 @@ namespace DALREDOR
 		{
 			uint	hex_a;
 
-			if( b2_5400h.Text == "" )	{ return; }
-			hex_a = (uint)Convert.ToInt32(b2_5400h.Text, 16);
+			if( b2_5400h.Text == "" )	{ btn_5400h.Visible = false; return; }
+			if (!uint.TryParse(b2_5400h.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hex_a)) hex_a = uint.MaxValue;
 			if	( hex_a  > 0x0FF )		{ btn_5400h.Visible = false; return; }
 
 			btn_5400h.Visible = true;
@@ -1275,8 +1276,8 @@ namespace DALREDOR
 		{
 			uint	hex_a;
 
-			if( b3_5400h.Text == "" )	{ return; }
-			hex_a = (uint)Convert.ToInt32(b3_5400h.Text, 16);
+			if( b3_5400h.Text == "" )	{ btn_5400h.Visible = false; return; }
+			if (!uint.TryParse(b3_5400h.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hex_a)) hex_a = uint.MaxValue;
 			if	( hex_a  > 0x0FF )		{ btn_5400h.Visible = false; return; }
 
 			btn_5400h.Visible = true;
@@ -1444,7 +1445,8 @@ namespace DALREDOR
 		{
 			if	( t_dno.Text != "" )
 			{
-				int		dnum = Convert.ToInt32( t_dno.Text, 10 );
+				int		dnum;
+				if ( !int.TryParse( t_dno.Text, NumberStyles.None, CultureInfo.InvariantCulture, out dnum ) )	dnum = int.MaxValue;
 				dno		= (byte)dnum;
 				// Command data address for the pair holding this device: two devices per 4-address
 				// step, so device 5 gives 5 / 2 * 4 = 8, shown as "(08h): ".

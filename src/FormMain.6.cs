@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.Globalization;
 using FTD2XX_NET;
 
 namespace DALREDOR
@@ -475,13 +476,14 @@ namespace DALREDOR
         }
 
         private void dno_tx_TextChanged(object sender, EventArgs e) {
-            if (dno_tx.Text == "") return;
+            if (dno_tx.Text == "") { btn_w.Visible = false; return; }
 
             // The field is read in the current display base: decimal when Seldevno is 0, hex
-            // otherwise. For example "3F" in hex mode gives 63, while in decimal mode Convert
-            // throws.
-            if (Seldevno == 0) DevNo = (byte)Convert.ToInt32(dno_tx.Text, 10);    // ０～６３な値
-            else DevNo = (byte)Convert.ToInt32(dno_tx.Text, 16);    // ０～６３な値
+            // otherwise. For example "3F" in hex mode gives 63; text that is not a number in that
+            // base, such as a shifted digit, counts as out of range.
+            int dn;
+            if (!int.TryParse(dno_tx.Text, Seldevno == 0 ? NumberStyles.None : NumberStyles.HexNumber, CultureInfo.InvariantCulture, out dn)) dn = 0xFF;
+            DevNo = (byte)dn;    // ０～６３な値
 
             // Past 63 the address box is disabled and the write button is hidden, so no
             // out-of-range device number reaches btn_w_Click.
@@ -535,11 +537,11 @@ namespace DALREDOR
             UInt32 ui32;
             int ip = 0;    // データ値が有効かの判定用フラグ
 
-            if (amd_tx.Text == "") return;
+            if (amd_tx.Text == "") { btn_w.Visible = false; return; }
 
             // The upper bound depends on the selected register type. For example, with index 2
             // (error flag) "1F" is 0x1F, which exceeds 0x0F and hides the write button.
-            ui32 = (UInt32)Convert.ToInt32(amd_tx.Text, 16);    // 入力された値を16進数表記で数値に変更
+            if (!UInt32.TryParse(amd_tx.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out ui32)) ui32 = UInt32.MaxValue;    // 入力された値を16進数表記で数値に変更
 
             if (am_cb.SelectedIndex == 0) {    // 倍長
                 if (ui32 > 0xFF) ip = 1;
