@@ -234,6 +234,10 @@ namespace DALREDOR.Tests
             Ui.Click(f, "btn_start");
             Assert.Contains("0002 : The pattern has a calculation error.", Messages(f));
             Assert.Equal(0, FTD2XX_NET.Device.Current.CommandOf(0x28, 0));
+
+            Set(f, "t_PRFL", "1000"); Set(f, "t_UpTime", "100"); Set(f, "t_DwTime", "100"); Set(f, "t_PRMV", "10000000");
+            Set(f, "t_PRFH", "1500000");                                        // FL = 75000: FL * FL exceeds 32 bits
+            Assert.Equal("67499", Ui.Get<Label>(f, "l_UpPulse").Text);
             Ui.Stop(fm);
         }
     }

@@ -96,6 +96,12 @@ namespace DALREDOR.Tests
             Ui.Click(fm, "btn_w");
             Ui.Tick(fm);
             Assert.Equal("5", Text(fm, "intset_t12"));
+
+            Ui.DoubleClick(Ui.Get<Label>(fm, "errflg_t12"));
+            Ui.Get<TextBox>(fm, "amd_tx").Text = "2";                          // any nonzero value sets the flag
+            Ui.Click(fm, "btn_w");
+            Ui.Tick(fm);
+            Assert.Equal("1", Text(fm, "errflg_t12"));
             Ui.Stop(fm);
         }
 
@@ -128,6 +134,11 @@ namespace DALREDOR.Tests
             Ui.Call(fm, "amd_tx_KeyDown", amd, new KeyEventArgs(Keys.G));
             Ui.Call(fm, "tx_KeyPress", amd, press);
             Assert.True(press.Handled);
+            press = new KeyPressEventArgs('1');                                 // a digit after Home (no KeyPress) is taken
+            Ui.Call(fm, "amd_tx_KeyDown", amd, new KeyEventArgs(Keys.Home));
+            Ui.Call(fm, "amd_tx_KeyDown", amd, new KeyEventArgs(Keys.D1));
+            Ui.Call(fm, "tx_KeyPress", amd, press);
+            Assert.False(press.Handled);
             Ui.Get<ComboBox>(fm, "am_cb").SelectedIndex = 1;
             amd.Text = "2";
             Assert.False(Ui.Get<Button>(fm, "btn_w").Visible);

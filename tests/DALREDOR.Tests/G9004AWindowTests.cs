@@ -55,6 +55,7 @@ namespace DALREDOR.Tests
 
             string file = Path.Combine(Ui.Files, f.GetType().Name + ".txt");
             Ui.Answer(() => Ui.Click(f, "btn_fwrite"), file: file);
+            File.AppendAllText(file, "\r\n");                                  // a blank last line is skipped
             Write(fm, f, dec + "_lx", "7");
             Ui.Answer(() => Send(fm, f, "btn_fread"), file: file);
             Assert.Equal("300", Text(f, dec + "_lx"));
@@ -89,7 +90,10 @@ namespace DALREDOR.Tests
         public void Form23DoesItsJobsOnThePcl()
         {
             FormMain fm = Ui.StartCommunication();
-            RegisterJobs(fm, Open(fm, 53, "hPcldev6"), 53, "prfl", "renv1");
+            Form f = Open(fm, 53, "hPcldev6");
+            RegisterJobs(fm, f, 53, "prfl", "renv1");
+            Write(fm, f, "prip_lx", "3000000000");                              // PRIP is unsigned 32-bit
+            Assert.Equal(3000000000u, Ui.Get<uint[,]>(((Array)Ui.Get(Device.Current, "stations")).GetValue(53), "AxisReg")[0, 0x88 & 0x3F]);
             Ui.Stop(fm);
         }
 

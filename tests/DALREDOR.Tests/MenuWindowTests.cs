@@ -118,6 +118,8 @@ namespace DALREDOR.Tests
         {
             FormMain fm = Ui.StartCommunication();
             Form4 f = Open<Form4>(fm, "MM01_03");
+            Type(f, "t_dno", "4#");                                             // a shifted digit is no station
+            Assert.False(Ui.Get<Button>(f, "btn_4000h").Visible);
             Type(f, "t_dno", "40");
             string file = Path.Combine(Ui.Files, "form4.txt");
             File.WriteAllLines(file, new[] { "# RENV1 = 12345678", "009C", "5678", "1234" });
@@ -220,6 +222,9 @@ namespace DALREDOR.Tests
                 Assert.Equal(i, Device.Current.BroadcastOf(G9103C));
             }
             Assert.Equal(0, Device.Current.BroadcastOf(1));                     // group 0
+            Type(f, "GNO", "");                                                 // a cleared group sends nothing
+            Ui.Click(f, "btn_2001h");
+            Assert.Equal(12, Device.Current.BroadcastOf(G9103C));
             Ui.Stop(fm);
         }
     }
