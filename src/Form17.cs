@@ -19,12 +19,12 @@ namespace DALREDOR
         private byte dno;
         private int MaxReg = 10;
         private Label[] Reg_X;
-        // The registers and write codes the pattern builder uses (Form18.cs:120-132,
-        // Form18.5.cs:55-62, 116-117).
+        // The registers and write codes the pattern builder uses (Form18.cs and
+        // Form18.Timer.cs).
         private string[] RegName = { "PRMV", "PRFL", "PRFH", "PRUR", "PRDR", "PRMG", "PRDP", "PRMD", "RENV1", "RENV2" };
         private int[] RegW = { 0xB0, 0xB1, 0xB2, 0xB3, 0xB4, 0xB5, 0xB6, 0xB7, 0x9C, 0x9D };
         // The read codes are not in the code: Form17_Load sets them by the rule of the PCL tables,
-        // read = write + 0x40 (Form22.2.cs:54-62).
+        // read = write + 0x40 (Form22.Reads.cs).
         private int[] RegR = new int[10];
         private int[] ReadF = { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
         public uint[] RegV_X = new uint[10];
@@ -76,7 +76,7 @@ namespace DALREDOR
         }
 
         /// <summary>
-        /// The G9103C's status is its port bytes (P1 bit 0 = busy, Form18.5.cs:33-38), which
+        /// The G9103C's status is its port bytes (P1 bit 0 = busy, Form18.Timer.cs), which
         /// Port_Data_Read has just read; they are shown as the main window shows ports 3/2 and 1/0.
         /// </summary>
         public void AllStatusRead()
@@ -243,7 +243,7 @@ namespace DALREDOR
         }
 
         /// <summary>
-        /// One line of a register file (the format of Form21.3.cs): a '#' header, which must name
+        /// One line of a register file (the format of Form21.WriteAndFiles.cs): a '#' header, which must name
         /// G9103C before the first "X name=value" line, or a "B name=base" line. The return is the
         /// register of an X line, -1 for a line with nothing to send (a header, a B line, an unknown
         /// name), or -2 for a line that makes the file not a G9103C file.

@@ -1,1271 +1,1138 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using FTD2XX_NET;
+
 namespace DALREDOR
 {
-    /// <summary>
-    /// レジスタ(ユニット軸)ビュー
-    /// </summary>
-    public partial class Form23
+    public partial class Form23 : Form
     {
-        #region Windows Form Designer generated code
-
         /// <summary>
-        /// This メソッド is required for Windows Form Designer support.
-        /// Do not change the contents of this method with the code editor.
+        /// Creates every control here; property setup continues in InitializeComponentPart2 through
+        /// Part6.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeComponent()
         {
-            this.rpls_lu.Tag = "342";
-            this.rpls_lu.Text = "00000000 h";
-            this.rpls_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rpls_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rpls_nlu
-            // 
-            this.rpls_nlu.BackColor = System.Drawing.SystemColors.Info;
-            this.rpls_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rpls_nlu.Location = new System.Drawing.Point(153, 413);
-            this.rpls_nlu.Name = "rpls_nlu";
-            this.rpls_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rpls_nlu.TabIndex = 75;
-            this.rpls_nlu.Text = "RPLS";
-            this.rpls_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rcmp2_lu
-            // 
-            this.rcmp2_lu.BackColor = System.Drawing.Color.White;
-            this.rcmp2_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcmp2_lu.Location = new System.Drawing.Point(63, 481);
-            this.rcmp2_lu.Name = "rcmp2_lu";
-            this.rcmp2_lu.Size = new System.Drawing.Size(75, 16);
-            this.rcmp2_lu.TabIndex = 74;
-            this.rcmp2_lu.Tag = "349";
-            this.rcmp2_lu.Text = "00000000 h";
-            this.rcmp2_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rcmp2_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rcmp2_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rcmp2_nlu
-            // 
-            this.rcmp2_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rcmp2_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcmp2_nlu.Location = new System.Drawing.Point(7, 481);
-            this.rcmp2_nlu.Name = "rcmp2_nlu";
-            this.rcmp2_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rcmp2_nlu.TabIndex = 73;
-            this.rcmp2_nlu.Text = "RCMP2";
-            this.rcmp2_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rist_lu
-            // 
-            this.rist_lu.BackColor = System.Drawing.Color.White;
-            this.rist_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rist_lu.Location = new System.Drawing.Point(209, 396);
-            this.rist_lu.Name = "rist_lu";
-            this.rist_lu.Size = new System.Drawing.Size(75, 16);
-            this.rist_lu.TabIndex = 72;
-            this.rist_lu.Tag = "340";
-            this.rist_lu.Text = "00000000 h";
-            this.rist_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rist_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            // 
-            // rist_nlu
-            // 
-            this.rist_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rist_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rist_nlu.Location = new System.Drawing.Point(153, 396);
-            this.rist_nlu.Name = "rist_nlu";
-            this.rist_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rist_nlu.TabIndex = 71;
-            this.rist_nlu.Text = "RIST";
-            this.rist_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rcmp1_lu
-            // 
-            this.rcmp1_lu.BackColor = System.Drawing.Color.White;
-            this.rcmp1_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcmp1_lu.Location = new System.Drawing.Point(63, 464);
-            this.rcmp1_lu.Name = "rcmp1_lu";
-            this.rcmp1_lu.Size = new System.Drawing.Size(75, 16);
-            this.rcmp1_lu.TabIndex = 70;
-            this.rcmp1_lu.Tag = "347";
-            this.rcmp1_lu.Text = "00000000 h";
-            this.rcmp1_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rcmp1_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rcmp1_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rcmp1_nlu
-            // 
-            this.rcmp1_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rcmp1_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcmp1_nlu.Location = new System.Drawing.Point(7, 464);
-            this.rcmp1_nlu.Name = "rcmp1_nlu";
-            this.rcmp1_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rcmp1_nlu.TabIndex = 69;
-            this.rcmp1_nlu.Text = "RCMP1";
-            this.rcmp1_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rest_lu
-            // 
-            this.rest_lu.BackColor = System.Drawing.Color.White;
-            this.rest_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rest_lu.Location = new System.Drawing.Point(209, 379);
-            this.rest_lu.Name = "rest_lu";
-            this.rest_lu.Size = new System.Drawing.Size(75, 16);
-            this.rest_lu.TabIndex = 68;
-            this.rest_lu.Tag = "338";
-            this.rest_lu.Text = "00000000 h";
-            this.rest_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rest_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            // 
-            // rest_nlu
-            // 
-            this.rest_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rest_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rest_nlu.Location = new System.Drawing.Point(153, 379);
-            this.rest_nlu.Name = "rest_nlu";
-            this.rest_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rest_nlu.TabIndex = 67;
-            this.rest_nlu.Text = "REST";
-            this.rest_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rcun2_lu
-            // 
-            this.rcun2_lu.BackColor = System.Drawing.Color.White;
-            this.rcun2_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcun2_lu.Location = new System.Drawing.Point(63, 413);
-            this.rcun2_lu.Name = "rcun2_lu";
-            this.rcun2_lu.Size = new System.Drawing.Size(75, 16);
-            this.rcun2_lu.TabIndex = 66;
-            this.rcun2_lu.Tag = "341";
-            this.rcun2_lu.Text = "00000000 h";
-            this.rcun2_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rcun2_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rcun2_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rcun2_nlu
-            // 
-            this.rcun2_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rcun2_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcun2_nlu.Location = new System.Drawing.Point(7, 413);
-            this.rcun2_nlu.Name = "rcun2_nlu";
-            this.rcun2_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rcun2_nlu.TabIndex = 65;
-            this.rcun2_nlu.Text = "RCUN2";
-            this.rcun2_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rsts_lu
-            // 
-            this.rsts_lu.BackColor = System.Drawing.Color.White;
-            this.rsts_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rsts_lu.Location = new System.Drawing.Point(209, 362);
-            this.rsts_lu.Name = "rsts_lu";
-            this.rsts_lu.Size = new System.Drawing.Size(75, 16);
-            this.rsts_lu.TabIndex = 64;
-            this.rsts_lu.Tag = "336";
-            this.rsts_lu.Text = "00000000 h";
-            this.rsts_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rsts_nlu
-            // 
-            this.rsts_nlu.BackColor = System.Drawing.SystemColors.Info;
-            this.rsts_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rsts_nlu.Location = new System.Drawing.Point(153, 362);
-            this.rsts_nlu.Name = "rsts_nlu";
-            this.rsts_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rsts_nlu.TabIndex = 63;
-            this.rsts_nlu.Text = "RSTS";
-            this.rsts_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rcun1_lu
-            // 
-            this.rcun1_lu.BackColor = System.Drawing.Color.White;
-            this.rcun1_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcun1_lu.Location = new System.Drawing.Point(63, 396);
-            this.rcun1_lu.Name = "rcun1_lu";
-            this.rcun1_lu.Size = new System.Drawing.Size(75, 16);
-            this.rcun1_lu.TabIndex = 62;
-            this.rcun1_lu.Tag = "339";
-            this.rcun1_lu.Text = "00000000 h";
-            this.rcun1_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rcun1_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rcun1_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rcun1_nlu
-            // 
-            this.rcun1_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rcun1_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcun1_nlu.Location = new System.Drawing.Point(7, 396);
-            this.rcun1_nlu.Name = "rcun1_nlu";
-            this.rcun1_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rcun1_nlu.TabIndex = 61;
-            this.rcun1_nlu.Tag = "";
-            this.rcun1_nlu.Text = "RCUN1";
-            this.rcun1_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rltc2_lu
-            // 
-            this.rltc2_lu.BackColor = System.Drawing.Color.White;
-            this.rltc2_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rltc2_lu.Location = new System.Drawing.Point(209, 311);
-            this.rltc2_lu.Name = "rltc2_lu";
-            this.rltc2_lu.Size = new System.Drawing.Size(75, 16);
-            this.rltc2_lu.TabIndex = 60;
-            this.rltc2_lu.Tag = "330";
-            this.rltc2_lu.Text = "00000000 h";
-            this.rltc2_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rltc2_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rltc2_nlu
-            // 
-            this.rltc2_nlu.BackColor = System.Drawing.SystemColors.Info;
-            this.rltc2_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rltc2_nlu.Location = new System.Drawing.Point(153, 311);
-            this.rltc2_nlu.Name = "rltc2_nlu";
-            this.rltc2_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rltc2_nlu.TabIndex = 59;
-            this.rltc2_nlu.Text = "RLTC2";
-            this.rltc2_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // renv3_lu
-            // 
-            this.renv3_lu.BackColor = System.Drawing.Color.White;
-            this.renv3_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.renv3_lu.Location = new System.Drawing.Point(63, 311);
-            this.renv3_lu.Name = "renv3_lu";
-            this.renv3_lu.Size = new System.Drawing.Size(75, 16);
-            this.renv3_lu.TabIndex = 58;
-            this.renv3_lu.Tag = "329";
-            this.renv3_lu.Text = "00000000 h";
-            this.renv3_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.renv3_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            // 
-            // renv3_nlu
-            // 
-            this.renv3_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.renv3_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.renv3_nlu.Location = new System.Drawing.Point(7, 311);
-            this.renv3_nlu.Name = "renv3_nlu";
-            this.renv3_nlu.Size = new System.Drawing.Size(55, 16);
-            this.renv3_nlu.TabIndex = 57;
-            this.renv3_nlu.Text = "RENV3";
-            this.renv3_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rltc1_lu
-            // 
-            this.rltc1_lu.BackColor = System.Drawing.Color.White;
-            this.rltc1_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rltc1_lu.Location = new System.Drawing.Point(209, 294);
-            this.rltc1_lu.Name = "rltc1_lu";
-            this.rltc1_lu.Size = new System.Drawing.Size(75, 16);
-            this.rltc1_lu.TabIndex = 56;
-            this.rltc1_lu.Tag = "328";
-            this.rltc1_lu.Text = "00000000 h";
-            this.rltc1_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rltc1_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rltc1_nlu
-            // 
-            this.rltc1_nlu.BackColor = System.Drawing.SystemColors.Info;
-            this.rltc1_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rltc1_nlu.Location = new System.Drawing.Point(153, 294);
-            this.rltc1_nlu.Name = "rltc1_nlu";
-            this.rltc1_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rltc1_nlu.TabIndex = 55;
-            this.rltc1_nlu.Text = "RLTC1";
-            this.rltc1_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // renv2_lu
-            // 
-            this.renv2_lu.BackColor = System.Drawing.Color.White;
-            this.renv2_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.renv2_lu.Location = new System.Drawing.Point(63, 294);
-            this.renv2_lu.Name = "renv2_lu";
-            this.renv2_lu.Size = new System.Drawing.Size(75, 16);
-            this.renv2_lu.TabIndex = 54;
-            this.renv2_lu.Tag = "327";
-            this.renv2_lu.Text = "00000000 h";
-            this.renv2_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.renv2_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            // 
-            // renv2_nlu
-            // 
-            this.renv2_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.renv2_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.renv2_nlu.Location = new System.Drawing.Point(7, 294);
-            this.renv2_nlu.Name = "renv2_nlu";
-            this.renv2_nlu.Size = new System.Drawing.Size(55, 16);
-            this.renv2_nlu.TabIndex = 53;
-            this.renv2_nlu.Text = "RENV2";
-            this.renv2_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rirq_lu
-            // 
-            this.rirq_lu.BackColor = System.Drawing.Color.White;
-            this.rirq_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rirq_lu.Location = new System.Drawing.Point(209, 277);
-            this.rirq_lu.Name = "rirq_lu";
-            this.rirq_lu.Size = new System.Drawing.Size(75, 16);
-            this.rirq_lu.TabIndex = 52;
-            this.rirq_lu.Tag = "326";
-            this.rirq_lu.Text = "00000000 h";
-            this.rirq_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rirq_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            // 
-            // rirq_nlu
-            // 
-            this.rirq_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rirq_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rirq_nlu.Location = new System.Drawing.Point(153, 277);
-            this.rirq_nlu.Name = "rirq_nlu";
-            this.rirq_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rirq_nlu.TabIndex = 51;
-            this.rirq_nlu.Text = "RIRQ";
-            this.rirq_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // renv1_lu
-            // 
-            this.renv1_lu.BackColor = System.Drawing.Color.White;
-            this.renv1_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.renv1_lu.Location = new System.Drawing.Point(63, 277);
-            this.renv1_lu.Name = "renv1_lu";
-            this.renv1_lu.Size = new System.Drawing.Size(75, 16);
-            this.renv1_lu.TabIndex = 50;
-            this.renv1_lu.Tag = "325";
-            this.renv1_lu.Text = "00000000 h";
-            this.renv1_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.renv1_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            // 
-            // renv1_nlu
-            // 
-            this.renv1_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.renv1_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.renv1_nlu.Location = new System.Drawing.Point(7, 277);
-            this.renv1_nlu.Name = "renv1_nlu";
-            this.renv1_nlu.Size = new System.Drawing.Size(55, 16);
-            this.renv1_nlu.TabIndex = 49;
-            this.renv1_nlu.Text = "RENV1";
-            this.renv1_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prds_lu
-            // 
-            this.prds_lu.BackColor = System.Drawing.Color.White;
-            this.prds_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prds_lu.Location = new System.Drawing.Point(209, 233);
-            this.prds_lu.Name = "prds_lu";
-            this.prds_lu.Size = new System.Drawing.Size(75, 16);
-            this.prds_lu.TabIndex = 48;
-            this.prds_lu.Tag = "323";
-            this.prds_lu.Text = "0000 h";
-            this.prds_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prds_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prds_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prds_nlu
-            // 
-            this.prds_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prds_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prds_nlu.Location = new System.Drawing.Point(153, 233);
-            this.prds_nlu.Name = "prds_nlu";
-            this.prds_nlu.Size = new System.Drawing.Size(55, 16);
-            this.prds_nlu.TabIndex = 47;
-            this.prds_nlu.Text = "PRDS";
-            this.prds_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rds_lu
-            // 
-            this.rds_lu.BackColor = System.Drawing.Color.White;
-            this.rds_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rds_lu.Location = new System.Drawing.Point(63, 233);
-            this.rds_lu.Name = "rds_lu";
-            this.rds_lu.Size = new System.Drawing.Size(75, 16);
-            this.rds_lu.TabIndex = 46;
-            this.rds_lu.Tag = "322";
-            this.rds_lu.Text = "0000 h";
-            this.rds_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rds_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rds_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rds_nlu
-            // 
-            this.rds_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rds_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rds_nlu.Location = new System.Drawing.Point(7, 233);
-            this.rds_nlu.Name = "rds_nlu";
-            this.rds_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rds_nlu.TabIndex = 45;
-            this.rds_nlu.Text = "RDS";
-            this.rds_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prus_lu
-            // 
-            this.prus_lu.BackColor = System.Drawing.Color.White;
-            this.prus_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prus_lu.Location = new System.Drawing.Point(209, 216);
-            this.prus_lu.Name = "prus_lu";
-            this.prus_lu.Size = new System.Drawing.Size(75, 16);
-            this.prus_lu.TabIndex = 44;
-            this.prus_lu.Tag = "321";
-            this.prus_lu.Text = "0000 h";
-            this.prus_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prus_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prus_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prus_nlu
-            // 
-            this.prus_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prus_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prus_nlu.Location = new System.Drawing.Point(153, 216);
-            this.prus_nlu.Name = "prus_nlu";
-            this.prus_nlu.Size = new System.Drawing.Size(55, 16);
-            this.prus_nlu.TabIndex = 43;
-            this.prus_nlu.Text = "PRUS";
-            this.prus_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rus_lu
-            // 
-            this.rus_lu.BackColor = System.Drawing.Color.White;
-            this.rus_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rus_lu.Location = new System.Drawing.Point(63, 216);
-            this.rus_lu.Name = "rus_lu";
-            this.rus_lu.Size = new System.Drawing.Size(75, 16);
-            this.rus_lu.TabIndex = 42;
-            this.rus_lu.Tag = "320";
-            this.rus_lu.Text = "0000 h";
-            this.rus_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rus_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rus_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rus_nlu
-            // 
-            this.rus_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rus_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rus_nlu.Location = new System.Drawing.Point(7, 216);
-            this.rus_nlu.Name = "rus_nlu";
-            this.rus_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rus_nlu.TabIndex = 41;
-            this.rus_nlu.Text = "RUS";
-            this.rus_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prip_lu
-            // 
-            this.prip_lu.BackColor = System.Drawing.Color.White;
-            this.prip_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prip_lu.Location = new System.Drawing.Point(209, 199);
-            this.prip_lu.Name = "prip_lu";
-            this.prip_lu.Size = new System.Drawing.Size(75, 16);
-            this.prip_lu.TabIndex = 40;
-            this.prip_lu.Tag = "319";
-            this.prip_lu.Text = "00000000 h";
-            this.prip_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prip_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prip_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prip_nlu
-            // 
-            this.prip_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prip_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prip_nlu.Location = new System.Drawing.Point(153, 199);
-            this.prip_nlu.Name = "prip_nlu";
-            this.prip_nlu.Size = new System.Drawing.Size(55, 16);
-            this.prip_nlu.TabIndex = 39;
-            this.prip_nlu.Text = "PRIP";
-            this.prip_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rip_lu
-            // 
-            this.rip_lu.BackColor = System.Drawing.Color.White;
-            this.rip_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rip_lu.Location = new System.Drawing.Point(63, 199);
-            this.rip_lu.Name = "rip_lu";
-            this.rip_lu.Size = new System.Drawing.Size(75, 16);
-            this.rip_lu.TabIndex = 38;
-            this.rip_lu.Tag = "318";
-            this.rip_lu.Text = "00000000 h";
-            this.rip_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rip_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rip_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rip_nlu
-            // 
-            this.rip_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rip_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rip_nlu.Location = new System.Drawing.Point(7, 199);
-            this.rip_nlu.Name = "rip_nlu";
-            this.rip_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rip_nlu.TabIndex = 37;
-            this.rip_nlu.Text = "RIP";
-            this.rip_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prmd_lu
-            // 
-            this.prmd_lu.BackColor = System.Drawing.Color.White;
-            this.prmd_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prmd_lu.Location = new System.Drawing.Point(209, 182);
-            this.prmd_lu.Name = "prmd_lu";
-            this.prmd_lu.Size = new System.Drawing.Size(75, 16);
-            this.prmd_lu.TabIndex = 36;
-            this.prmd_lu.Tag = "317";
-            this.prmd_lu.Text = "00000000 h";
-            this.prmd_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prmd_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            // 
-            // prmd_nlu
-            // 
-            this.prmd_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prmd_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prmd_nlu.Location = new System.Drawing.Point(153, 182);
-            this.prmd_nlu.Name = "prmd_nlu";
-            this.prmd_nlu.Size = new System.Drawing.Size(55, 16);
-            this.prmd_nlu.TabIndex = 35;
-            this.prmd_nlu.Text = "PRMD";
-            this.prmd_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rmd_lu
-            // 
-            this.rmd_lu.BackColor = System.Drawing.Color.White;
-            this.rmd_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rmd_lu.Location = new System.Drawing.Point(63, 182);
-            this.rmd_lu.Name = "rmd_lu";
-            this.rmd_lu.Size = new System.Drawing.Size(75, 16);
-            this.rmd_lu.TabIndex = 34;
-            this.rmd_lu.Tag = "316";
-            this.rmd_lu.Text = "00000000 h";
-            this.rmd_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rmd_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            // 
-            // rmd_nlu
-            // 
-            this.rmd_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rmd_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rmd_nlu.Location = new System.Drawing.Point(7, 182);
-            this.rmd_nlu.Name = "rmd_nlu";
-            this.rmd_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rmd_nlu.TabIndex = 33;
-            this.rmd_nlu.Text = "RMD";
-            this.rmd_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prdp_lu
-            // 
-            this.prdp_lu.BackColor = System.Drawing.Color.White;
-            this.prdp_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prdp_lu.Location = new System.Drawing.Point(209, 165);
-            this.prdp_lu.Name = "prdp_lu";
-            this.prdp_lu.Size = new System.Drawing.Size(75, 16);
-            this.prdp_lu.TabIndex = 32;
-            this.prdp_lu.Tag = "315";
-            this.prdp_lu.Text = "000000 h";
-            this.prdp_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prdp_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prdp_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prdp_nlu
-            // 
-            this.prdp_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prdp_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prdp_nlu.Location = new System.Drawing.Point(153, 165);
-            this.prdp_nlu.Name = "prdp_nlu";
-            this.prdp_nlu.Size = new System.Drawing.Size(55, 16);
-            this.prdp_nlu.TabIndex = 31;
-            this.prdp_nlu.Text = "PRDP";
-            this.prdp_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rdp_lu
-            // 
-            this.rdp_lu.BackColor = System.Drawing.Color.White;
-            this.rdp_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rdp_lu.Location = new System.Drawing.Point(63, 165);
-            this.rdp_lu.Name = "rdp_lu";
-            this.rdp_lu.Size = new System.Drawing.Size(75, 16);
-            this.rdp_lu.TabIndex = 30;
-            this.rdp_lu.Tag = "314";
-            this.rdp_lu.Text = "000000 h";
-            this.rdp_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rdp_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rdp_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rdp_nlu
-            // 
-            this.rdp_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rdp_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rdp_nlu.Location = new System.Drawing.Point(7, 165);
-            this.rdp_nlu.Name = "rdp_nlu";
-            this.rdp_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rdp_nlu.TabIndex = 29;
-            this.rdp_nlu.Text = "RDP";
-            this.rdp_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prmg_lu
-            // 
-            this.prmg_lu.BackColor = System.Drawing.Color.White;
-            this.prmg_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prmg_lu.Location = new System.Drawing.Point(209, 148);
-            this.prmg_lu.Name = "prmg_lu";
-            this.prmg_lu.Size = new System.Drawing.Size(75, 16);
-            this.prmg_lu.TabIndex = 28;
-            this.prmg_lu.Tag = "313";
-            this.prmg_lu.Text = "00000000 h";
-            this.prmg_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prmg_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prmg_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prmg_nlu
-            // 
-            this.prmg_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prmg_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prmg_nlu.Location = new System.Drawing.Point(153, 148);
-            this.prmg_nlu.Name = "prmg_nlu";
-            this.prmg_nlu.Size = new System.Drawing.Size(55, 16);
-            this.prmg_nlu.TabIndex = 27;
-            this.prmg_nlu.Text = "PRMG";
-            this.prmg_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rmg_lu
-            // 
-            this.rmg_lu.BackColor = System.Drawing.Color.White;
-            this.rmg_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rmg_lu.Location = new System.Drawing.Point(63, 148);
-            this.rmg_lu.Name = "rmg_lu";
-            this.rmg_lu.Size = new System.Drawing.Size(75, 16);
-            this.rmg_lu.TabIndex = 26;
-            this.rmg_lu.Tag = "312";
-            this.rmg_lu.Text = "00000000 h";
-            this.rmg_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rmg_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rmg_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rmg_nlu
-            // 
-            this.rmg_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rmg_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rmg_nlu.Location = new System.Drawing.Point(7, 148);
-            this.rmg_nlu.Name = "rmg_nlu";
-            this.rmg_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rmg_nlu.TabIndex = 25;
-            this.rmg_nlu.Text = "RMG";
-            this.rmg_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prdr_lu
-            // 
-            this.prdr_lu.BackColor = System.Drawing.Color.White;
-            this.prdr_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prdr_lu.Location = new System.Drawing.Point(209, 131);
-            this.prdr_lu.Name = "prdr_lu";
-            this.prdr_lu.Size = new System.Drawing.Size(75, 16);
-            this.prdr_lu.TabIndex = 24;
-            this.prdr_lu.Tag = "311";
-            this.prdr_lu.Text = "0000 h";
-            this.prdr_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prdr_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prdr_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prdr_nlu
-            // 
-            this.prdr_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prdr_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prdr_nlu.Location = new System.Drawing.Point(153, 131);
-            this.prdr_nlu.Name = "prdr_nlu";
-            this.prdr_nlu.Size = new System.Drawing.Size(55, 16);
-            this.prdr_nlu.TabIndex = 23;
-            this.prdr_nlu.Text = "PRDR";
-            this.prdr_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rdr_lu
-            // 
-            this.rdr_lu.BackColor = System.Drawing.Color.White;
-            this.rdr_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rdr_lu.Location = new System.Drawing.Point(63, 131);
-            this.rdr_lu.Name = "rdr_lu";
-            this.rdr_lu.Size = new System.Drawing.Size(75, 16);
-            this.rdr_lu.TabIndex = 22;
-            this.rdr_lu.Tag = "310";
-            this.rdr_lu.Text = "0000 h";
-            this.rdr_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rdr_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rdr_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rdr_nlu
-            // 
-            this.rdr_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rdr_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rdr_nlu.Location = new System.Drawing.Point(7, 131);
-            this.rdr_nlu.Name = "rdr_nlu";
-            this.rdr_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rdr_nlu.TabIndex = 21;
-            this.rdr_nlu.Text = "RDR";
-            this.rdr_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prur_lu
-            // 
-            this.prur_lu.BackColor = System.Drawing.Color.White;
-            this.prur_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prur_lu.Location = new System.Drawing.Point(209, 114);
-            this.prur_lu.Name = "prur_lu";
-            this.prur_lu.Size = new System.Drawing.Size(75, 16);
-            this.prur_lu.TabIndex = 20;
-            this.prur_lu.Tag = "309";
-            this.prur_lu.Text = "0000 h";
-            this.prur_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prur_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prur_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prur_nlu
-            // 
-            this.prur_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prur_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prur_nlu.Location = new System.Drawing.Point(153, 114);
-            this.prur_nlu.Name = "prur_nlu";
-            this.prur_nlu.Size = new System.Drawing.Size(55, 16);
-            this.prur_nlu.TabIndex = 19;
-            this.prur_nlu.Text = "PRUR";
-            this.prur_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rur_lu
-            // 
-            this.rur_lu.BackColor = System.Drawing.Color.White;
-            this.rur_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rur_lu.Location = new System.Drawing.Point(63, 114);
-            this.rur_lu.Name = "rur_lu";
-            this.rur_lu.Size = new System.Drawing.Size(75, 16);
-            this.rur_lu.TabIndex = 18;
-            this.rur_lu.Tag = "308";
-            this.rur_lu.Text = "0000 h";
-            this.rur_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rur_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rur_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rur_nlu
-            // 
-            this.rur_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rur_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rur_nlu.Location = new System.Drawing.Point(7, 114);
-            this.rur_nlu.Name = "rur_nlu";
-            this.rur_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rur_nlu.TabIndex = 17;
-            this.rur_nlu.Text = "RUR";
-            this.rur_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prfh_lu
-            // 
-            this.prfh_lu.BackColor = System.Drawing.Color.White;
-            this.prfh_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prfh_lu.Location = new System.Drawing.Point(209, 97);
-            this.prfh_lu.Name = "prfh_lu";
-            this.prfh_lu.Size = new System.Drawing.Size(75, 16);
-            this.prfh_lu.TabIndex = 16;
-            this.prfh_lu.Tag = "307";
-            this.prfh_lu.Text = "0000 h";
-            this.prfh_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prfh_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prfh_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prfh_nlu
-            // 
-            this.prfh_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prfh_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prfh_nlu.Location = new System.Drawing.Point(153, 97);
-            this.prfh_nlu.Name = "prfh_nlu";
-            this.prfh_nlu.Size = new System.Drawing.Size(55, 16);
-            this.prfh_nlu.TabIndex = 15;
-            this.prfh_nlu.Text = "PRFH";
-            this.prfh_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rfh_lu
-            // 
-            this.rfh_lu.BackColor = System.Drawing.Color.White;
-            this.rfh_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rfh_lu.Location = new System.Drawing.Point(63, 97);
-            this.rfh_lu.Name = "rfh_lu";
-            this.rfh_lu.Size = new System.Drawing.Size(75, 16);
-            this.rfh_lu.TabIndex = 14;
-            this.rfh_lu.Tag = "306";
-            this.rfh_lu.Text = "0000 h";
-            this.rfh_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rfh_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rfh_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rfh_nlu
-            // 
-            this.rfh_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rfh_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rfh_nlu.Location = new System.Drawing.Point(7, 97);
-            this.rfh_nlu.Name = "rfh_nlu";
-            this.rfh_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rfh_nlu.TabIndex = 13;
-            this.rfh_nlu.Text = "RFH";
-            this.rfh_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prfl_lu
-            // 
-            this.prfl_lu.BackColor = System.Drawing.Color.White;
-            this.prfl_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prfl_lu.Location = new System.Drawing.Point(209, 80);
-            this.prfl_lu.Name = "prfl_lu";
-            this.prfl_lu.Size = new System.Drawing.Size(75, 16);
-            this.prfl_lu.TabIndex = 12;
-            this.prfl_lu.Tag = "305";
-            this.prfl_lu.Text = "0000 h";
-            this.prfl_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prfl_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prfl_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prfl_nlu
-            // 
-            this.prfl_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prfl_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prfl_nlu.Location = new System.Drawing.Point(153, 80);
-            this.prfl_nlu.Name = "prfl_nlu";
-            this.prfl_nlu.Size = new System.Drawing.Size(55, 16);
-            this.prfl_nlu.TabIndex = 11;
-            this.prfl_nlu.Text = "PRFL";
-            this.prfl_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rfl_lu
-            // 
-            this.rfl_lu.BackColor = System.Drawing.Color.White;
-            this.rfl_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rfl_lu.Location = new System.Drawing.Point(63, 80);
-            this.rfl_lu.Name = "rfl_lu";
-            this.rfl_lu.Size = new System.Drawing.Size(75, 16);
-            this.rfl_lu.TabIndex = 10;
-            this.rfl_lu.Tag = "304";
-            this.rfl_lu.Text = "0000 h";
-            this.rfl_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rfl_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rfl_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rfl_nlu
-            // 
-            this.rfl_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rfl_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rfl_nlu.Location = new System.Drawing.Point(7, 80);
-            this.rfl_nlu.Name = "rfl_nlu";
-            this.rfl_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rfl_nlu.TabIndex = 9;
-            this.rfl_nlu.Text = "RFL";
-            this.rfl_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prmv_lu
-            // 
-            this.prmv_lu.BackColor = System.Drawing.Color.White;
-            this.prmv_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prmv_lu.Location = new System.Drawing.Point(209, 63);
-            this.prmv_lu.Name = "prmv_lu";
-            this.prmv_lu.Size = new System.Drawing.Size(75, 16);
-            this.prmv_lu.TabIndex = 8;
-            this.prmv_lu.Tag = "303";
-            this.prmv_lu.Text = "00000000 h";
-            this.prmv_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prmv_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prmv_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prmv_nlu
-            // 
-            this.prmv_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prmv_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prmv_nlu.Location = new System.Drawing.Point(153, 63);
-            this.prmv_nlu.Name = "prmv_nlu";
-            this.prmv_nlu.Size = new System.Drawing.Size(55, 16);
-            this.prmv_nlu.TabIndex = 7;
-            this.prmv_nlu.Text = "PRMV";
-            this.prmv_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rmv_lu
-            // 
-            this.rmv_lu.BackColor = System.Drawing.Color.White;
-            this.rmv_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rmv_lu.Location = new System.Drawing.Point(63, 63);
-            this.rmv_lu.Name = "rmv_lu";
-            this.rmv_lu.Size = new System.Drawing.Size(75, 16);
-            this.rmv_lu.TabIndex = 6;
-            this.rmv_lu.Tag = "302";
-            this.rmv_lu.Text = "00000000 h";
-            this.rmv_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rmv_lu.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rmv_lu.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rmv_nlu
-            // 
-            this.rmv_nlu.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rmv_nlu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rmv_nlu.Location = new System.Drawing.Point(7, 63);
-            this.rmv_nlu.Name = "rmv_nlu";
-            this.rmv_nlu.Size = new System.Drawing.Size(55, 16);
-            this.rmv_nlu.TabIndex = 5;
-            this.rmv_nlu.Text = "RMV";
-            this.rmv_nlu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // sstsw_lu
-            // 
-            this.sstsw_lu.BackColor = System.Drawing.Color.White;
-            this.sstsw_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.sstsw_lu.Location = new System.Drawing.Point(209, 37);
-            this.sstsw_lu.Name = "sstsw_lu";
-            this.sstsw_lu.Size = new System.Drawing.Size(75, 16);
-            this.sstsw_lu.TabIndex = 4;
-            this.sstsw_lu.Tag = "301";
-            this.sstsw_lu.Text = "0000 h";
-            this.sstsw_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label229
-            // 
-            this.label229.BackColor = System.Drawing.SystemColors.Info;
-            this.label229.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label229.Location = new System.Drawing.Point(153, 37);
-            this.label229.Name = "label229";
-            this.label229.Size = new System.Drawing.Size(55, 16);
-            this.label229.TabIndex = 3;
-            this.label229.Text = "SSTSW";
-            this.label229.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // mstsw_lu
-            // 
-            this.mstsw_lu.BackColor = System.Drawing.Color.White;
-            this.mstsw_lu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.mstsw_lu.Location = new System.Drawing.Point(63, 37);
-            this.mstsw_lu.Name = "mstsw_lu";
-            this.mstsw_lu.Size = new System.Drawing.Size(75, 16);
-            this.mstsw_lu.TabIndex = 2;
-            this.mstsw_lu.Tag = "300";
-            this.mstsw_lu.Text = "0000 h";
-            this.mstsw_lu.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // MM10_03
-            // 
-            this.MM10_03.BackColor = System.Drawing.Color.DarkGray;
-            this.MM10_03.Font = new System.Drawing.Font("MS UI Gothic", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.MM10_03.Location = new System.Drawing.Point(7, 4);
-            this.MM10_03.Name = "MM10_03";
-            this.MM10_03.Size = new System.Drawing.Size(276, 23);
-            this.MM10_03.TabIndex = 1;
-            this.MM10_03.Text = "U axis";
-            this.MM10_03.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label232
-            // 
-            this.label232.BackColor = System.Drawing.SystemColors.Info;
-            this.label232.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label232.Location = new System.Drawing.Point(7, 37);
-            this.label232.Name = "label232";
-            this.label232.Size = new System.Drawing.Size(55, 16);
-            this.label232.TabIndex = 0;
-            this.label232.Text = "MSTSW";
-            this.label232.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // p_z_axis
-            // 
-            this.p_z_axis.BackColor = System.Drawing.SystemColors.Control;
-            this.p_z_axis.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.p_z_axis.Controls.Add(this.rcmp5_lz);
-            this.p_z_axis.Controls.Add(this.rcmp5_nlz);
-            this.p_z_axis.Controls.Add(this.prcp5_lz);
-            this.p_z_axis.Controls.Add(this.prcp5_nlz);
-            this.p_z_axis.Controls.Add(this.rips_lz);
-            this.p_z_axis.Controls.Add(this.rips_nlz);
-            this.p_z_axis.Controls.Add(this.rcic_lz);
-            this.p_z_axis.Controls.Add(this.rcic_nlz);
-            this.p_z_axis.Controls.Add(this.prci_lz);
-            this.p_z_axis.Controls.Add(this.prci_nlz);
-            this.p_z_axis.Controls.Add(this.rci_lz);
-            this.p_z_axis.Controls.Add(this.rci_nlz);
-            this.p_z_axis.Controls.Add(this.rcun4_lz);
-            this.p_z_axis.Controls.Add(this.rcun4_nlz);
-            this.p_z_axis.Controls.Add(this.rcun3_lz);
-            this.p_z_axis.Controls.Add(this.rcun3_nlz);
-            this.p_z_axis.Controls.Add(this.renv7_lz);
-            this.p_z_axis.Controls.Add(this.renv7_nlz);
-            this.p_z_axis.Controls.Add(this.renv6_lz);
-            this.p_z_axis.Controls.Add(this.renv6_nlz);
-            this.p_z_axis.Controls.Add(this.renv5_lz);
-            this.p_z_axis.Controls.Add(this.renv5_nlz);
-            this.p_z_axis.Controls.Add(this.rfa_lz);
-            this.p_z_axis.Controls.Add(this.rfa_nlz);
-            this.p_z_axis.Controls.Add(this.rltc4_lz);
-            this.p_z_axis.Controls.Add(this.rltc4_nlz);
-            this.p_z_axis.Controls.Add(this.rltc3_lz);
-            this.p_z_axis.Controls.Add(this.rltc3_nlz);
-            this.p_z_axis.Controls.Add(this.renv4_lz);
-            this.p_z_axis.Controls.Add(this.renv4_nlz);
-            this.p_z_axis.Controls.Add(this.rsdc_lz);
-            this.p_z_axis.Controls.Add(this.rsdc_nlz);
-            this.p_z_axis.Controls.Add(this.rcmp4_lz);
-            this.p_z_axis.Controls.Add(this.rcmp4_nlz);
-            this.p_z_axis.Controls.Add(this.rspd_lz);
-            this.p_z_axis.Controls.Add(this.rspd_nlz);
-            this.p_z_axis.Controls.Add(this.rcmp3_lz);
-            this.p_z_axis.Controls.Add(this.rcmp3_nlz);
-            this.p_z_axis.Controls.Add(this.rpls_lz);
-            this.p_z_axis.Controls.Add(this.rpls_nlz);
-            this.p_z_axis.Controls.Add(this.rcmp2_lz);
-            this.p_z_axis.Controls.Add(this.rcmp2_nlz);
-            this.p_z_axis.Controls.Add(this.rist_lz);
-            this.p_z_axis.Controls.Add(this.rist_nlz);
-            this.p_z_axis.Controls.Add(this.rcmp1_lz);
-            this.p_z_axis.Controls.Add(this.rcmp1_nlz);
-            this.p_z_axis.Controls.Add(this.rest_lz);
-            this.p_z_axis.Controls.Add(this.rest_nlz);
-            this.p_z_axis.Controls.Add(this.rcun2_lz);
-            this.p_z_axis.Controls.Add(this.rcun2_nlz);
-            this.p_z_axis.Controls.Add(this.rsts_lz);
-            this.p_z_axis.Controls.Add(this.rsts_nlz);
-            this.p_z_axis.Controls.Add(this.rcun1_lz);
-            this.p_z_axis.Controls.Add(this.rcun1_nlz);
-            this.p_z_axis.Controls.Add(this.rltc2_lz);
-            this.p_z_axis.Controls.Add(this.rltc2_nlz);
-            this.p_z_axis.Controls.Add(this.renv3_lz);
-            this.p_z_axis.Controls.Add(this.renv3_nlz);
-            this.p_z_axis.Controls.Add(this.rltc1_lz);
-            this.p_z_axis.Controls.Add(this.rltc1_nlz);
-            this.p_z_axis.Controls.Add(this.renv2_lz);
-            this.p_z_axis.Controls.Add(this.renv2_nlz);
-            this.p_z_axis.Controls.Add(this.rirq_lz);
-            this.p_z_axis.Controls.Add(this.rirq_nlz);
-            this.p_z_axis.Controls.Add(this.renv1_lz);
-            this.p_z_axis.Controls.Add(this.renv1_nlz);
-            this.p_z_axis.Controls.Add(this.prds_lz);
-            this.p_z_axis.Controls.Add(this.prds_nlz);
-            this.p_z_axis.Controls.Add(this.rds_lz);
-            this.p_z_axis.Controls.Add(this.rds_nlz);
-            this.p_z_axis.Controls.Add(this.prus_lz);
-            this.p_z_axis.Controls.Add(this.prus_nlz);
-            this.p_z_axis.Controls.Add(this.rus_lz);
-            this.p_z_axis.Controls.Add(this.rus_nlz);
-            this.p_z_axis.Controls.Add(this.prip_lz);
-            this.p_z_axis.Controls.Add(this.prip_nluz);
-            this.p_z_axis.Controls.Add(this.rip_lz);
-            this.p_z_axis.Controls.Add(this.rip_nlz);
-            this.p_z_axis.Controls.Add(this.prmd_lz);
-            this.p_z_axis.Controls.Add(this.prmd_nlz);
-            this.p_z_axis.Controls.Add(this.rmd_lz);
-            this.p_z_axis.Controls.Add(this.rmd_nlz);
-            this.p_z_axis.Controls.Add(this.prdp_lz);
-            this.p_z_axis.Controls.Add(this.prdp_nlz);
-            this.p_z_axis.Controls.Add(this.rdp_lz);
-            this.p_z_axis.Controls.Add(this.rdp_nlz);
-            this.p_z_axis.Controls.Add(this.prmg_lz);
-            this.p_z_axis.Controls.Add(this.prmg_nlz);
-            this.p_z_axis.Controls.Add(this.rmg_lz);
-            this.p_z_axis.Controls.Add(this.rmg_nlz);
-            this.p_z_axis.Controls.Add(this.prdr_lz);
-            this.p_z_axis.Controls.Add(this.prdr_nlz);
-            this.p_z_axis.Controls.Add(this.rdr_lz);
-            this.p_z_axis.Controls.Add(this.rdr_nlz);
-            this.p_z_axis.Controls.Add(this.prur_lz);
-            this.p_z_axis.Controls.Add(this.prur_nlz);
-            this.p_z_axis.Controls.Add(this.rur_lz);
-            this.p_z_axis.Controls.Add(this.rur_nlz);
-            this.p_z_axis.Controls.Add(this.prfh_lz);
-            this.p_z_axis.Controls.Add(this.prfh_nlz);
-            this.p_z_axis.Controls.Add(this.rfh_lz);
-            this.p_z_axis.Controls.Add(this.rfh_nlz);
-            this.p_z_axis.Controls.Add(this.prfl_lz);
-            this.p_z_axis.Controls.Add(this.prfl_nlz);
-            this.p_z_axis.Controls.Add(this.rfl_lz);
-            this.p_z_axis.Controls.Add(this.rfl_nlz);
-            this.p_z_axis.Controls.Add(this.prmv_lz);
-            this.p_z_axis.Controls.Add(this.prmv_nlz);
-            this.p_z_axis.Controls.Add(this.rmv_lz);
-            this.p_z_axis.Controls.Add(this.rmv_nlz);
-            this.p_z_axis.Controls.Add(this.sstsw_lz);
-            this.p_z_axis.Controls.Add(this.label115);
-            this.p_z_axis.Controls.Add(this.mstsw_lz);
-            this.p_z_axis.Controls.Add(this.MM10_02);
-            this.p_z_axis.Controls.Add(this.label118);
-            this.p_z_axis.Location = new System.Drawing.Point(604, 56);
-            this.p_z_axis.Name = "p_z_axis";
-            this.p_z_axis.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.p_z_axis.Size = new System.Drawing.Size(294, 556);
-            this.p_z_axis.TabIndex = 12;
-            // 
-            // rcmp5_lz
-            // 
-            this.rcmp5_lz.BackColor = System.Drawing.Color.White;
-            this.rcmp5_lz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcmp5_lz.Location = new System.Drawing.Point(63, 532);
-            this.rcmp5_lz.Name = "rcmp5_lz";
-            this.rcmp5_lz.Size = new System.Drawing.Size(75, 16);
-            this.rcmp5_lz.TabIndex = 128;
-            this.rcmp5_lz.Tag = "255";
-            this.rcmp5_lz.Text = "00000000 h";
-            this.rcmp5_lz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rcmp5_lz.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rcmp5_lz.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rcmp5_nlz
-            // 
-            this.rcmp5_nlz.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rcmp5_nlz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcmp5_nlz.Location = new System.Drawing.Point(7, 532);
-            this.rcmp5_nlz.Name = "rcmp5_nlz";
-            this.rcmp5_nlz.Size = new System.Drawing.Size(55, 16);
-            this.rcmp5_nlz.TabIndex = 127;
-            this.rcmp5_nlz.Text = "RCMP5";
-            this.rcmp5_nlz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prcp5_lz
-            // 
-            this.prcp5_lz.BackColor = System.Drawing.Color.White;
-            this.prcp5_lz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prcp5_lz.Location = new System.Drawing.Point(209, 532);
-            this.prcp5_lz.Name = "prcp5_lz";
-            this.prcp5_lz.Size = new System.Drawing.Size(75, 16);
-            this.prcp5_lz.TabIndex = 126;
-            this.prcp5_lz.Tag = "256";
-            this.prcp5_lz.Text = "00000000 h";
-            this.prcp5_lz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prcp5_lz.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prcp5_lz.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prcp5_nlz
-            // 
-            this.prcp5_nlz.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prcp5_nlz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prcp5_nlz.Location = new System.Drawing.Point(153, 532);
-            this.prcp5_nlz.Name = "prcp5_nlz";
-            this.prcp5_nlz.Size = new System.Drawing.Size(55, 16);
-            this.prcp5_nlz.TabIndex = 125;
-            this.prcp5_nlz.Text = "PRCP5";
-            this.prcp5_nlz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rips_lz
-            // 
-            this.rips_lz.BackColor = System.Drawing.Color.White;
-            this.rips_lz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rips_lz.Location = new System.Drawing.Point(209, 515);
-            this.rips_lz.Name = "rips_lz";
-            this.rips_lz.Size = new System.Drawing.Size(75, 16);
-            this.rips_lz.TabIndex = 124;
-            this.rips_lz.Tag = "254";
-            this.rips_lz.Text = "00000000 h";
-            this.rips_lz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rips_nlz
-            // 
-            this.rips_nlz.BackColor = System.Drawing.SystemColors.Info;
-            this.rips_nlz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rips_nlz.Location = new System.Drawing.Point(153, 515);
-            this.rips_nlz.Name = "rips_nlz";
-            this.rips_nlz.Size = new System.Drawing.Size(55, 16);
-            this.rips_nlz.TabIndex = 123;
-            this.rips_nlz.Text = "RIPS";
-            this.rips_nlz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rcic_lz
-            // 
-            this.rcic_lz.BackColor = System.Drawing.Color.White;
-            this.rcic_lz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcic_lz.Location = new System.Drawing.Point(209, 498);
-            this.rcic_lz.Name = "rcic_lz";
-            this.rcic_lz.Size = new System.Drawing.Size(75, 16);
-            this.rcic_lz.TabIndex = 122;
-            this.rcic_lz.Tag = "252";
-            this.rcic_lz.Text = "00000000 h";
-            this.rcic_lz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rcic_lz.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rcic_nlz
-            // 
-            this.rcic_nlz.BackColor = System.Drawing.SystemColors.Info;
-            this.rcic_nlz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcic_nlz.Location = new System.Drawing.Point(153, 498);
-            this.rcic_nlz.Name = "rcic_nlz";
-            this.rcic_nlz.Size = new System.Drawing.Size(55, 16);
-            this.rcic_nlz.TabIndex = 121;
-            this.rcic_nlz.Text = "RCIC";
-            this.rcic_nlz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // prci_lz
-            // 
-            this.prci_lz.BackColor = System.Drawing.Color.White;
-            this.prci_lz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prci_lz.Location = new System.Drawing.Point(209, 481);
-            this.prci_lz.Name = "prci_lz";
-            this.prci_lz.Size = new System.Drawing.Size(75, 16);
-            this.prci_lz.TabIndex = 120;
-            this.prci_lz.Tag = "250";
-            this.prci_lz.Text = "00000000 h";
-            this.prci_lz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.prci_lz.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.prci_lz.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // prci_nlz
-            // 
-            this.prci_nlz.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.prci_nlz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.prci_nlz.Location = new System.Drawing.Point(153, 481);
-            this.prci_nlz.Name = "prci_nlz";
-            this.prci_nlz.Size = new System.Drawing.Size(55, 16);
-            this.prci_nlz.TabIndex = 119;
-            this.prci_nlz.Text = "PRCI";
-            this.prci_nlz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rci_lz
-            // 
-            this.rci_lz.BackColor = System.Drawing.Color.White;
-            this.rci_lz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rci_lz.Location = new System.Drawing.Point(209, 464);
-            this.rci_lz.Name = "rci_lz";
-            this.rci_lz.Size = new System.Drawing.Size(75, 16);
-            this.rci_lz.TabIndex = 118;
-            this.rci_lz.Tag = "248";
-            this.rci_lz.Text = "00000000 h";
-            this.rci_lz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rci_lz.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rci_lz.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rci_nlz
-            // 
-            this.rci_nlz.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rci_nlz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rci_nlz.Location = new System.Drawing.Point(153, 464);
-            this.rci_nlz.Name = "rci_nlz";
-            this.rci_nlz.Size = new System.Drawing.Size(55, 16);
-            this.rci_nlz.TabIndex = 117;
-            this.rci_nlz.Text = "RCI";
-            this.rci_nlz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rcun4_lz
-            // 
-            this.rcun4_lz.BackColor = System.Drawing.Color.White;
-            this.rcun4_lz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcun4_lz.Location = new System.Drawing.Point(63, 447);
-            this.rcun4_lz.Name = "rcun4_lz";
-            this.rcun4_lz.Size = new System.Drawing.Size(75, 16);
-            this.rcun4_lz.TabIndex = 116;
-            this.rcun4_lz.Tag = "245";
-            this.rcun4_lz.Text = "00000000 h";
-            this.rcun4_lz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rcun4_lz.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rcun4_lz.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rcun4_nlz
-            // 
-            this.rcun4_nlz.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.rcun4_nlz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcun4_nlz.Location = new System.Drawing.Point(7, 447);
-            this.rcun4_nlz.Name = "rcun4_nlz";
-            this.rcun4_nlz.Size = new System.Drawing.Size(55, 16);
-            this.rcun4_nlz.TabIndex = 115;
-            this.rcun4_nlz.Text = "RCUN4";
-            this.rcun4_nlz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // rcun3_lz
-            // 
-            this.rcun3_lz.BackColor = System.Drawing.Color.White;
-            this.rcun3_lz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.rcun3_lz.Location = new System.Drawing.Point(63, 430);
-            this.rcun3_lz.Name = "rcun3_lz";
-            this.rcun3_lz.Size = new System.Drawing.Size(75, 16);
-            this.rcun3_lz.TabIndex = 114;
-            this.rcun3_lz.Tag = "243";
-            this.rcun3_lz.Text = "00000000 h";
-            this.rcun3_lz.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.rcun3_lz.DoubleClick += new System.EventHandler(this.reg_dClick);
-            this.rcun3_lz.MouseClick += new System.Windows.Forms.MouseEventHandler(this.reg_MouseClick);
-            // 
-            // rcun3_nlz
-            // 
-            this.rcun3_nlz.BackColor = System.Drawing.SystemColors.ControlLight;
+            components = new Container();
+            p_u_axis = new Panel();
+            rcmp5_lu = new Label();
+            rcmp5_nlu = new Label();
+            prcp5_lu = new Label();
+            prcp5_nlu = new Label();
+            rips_lu = new Label();
+            rips_nlu = new Label();
+            rcic_lu = new Label();
+            rcic_nlu = new Label();
+            prci_lu = new Label();
+            prci_nlu = new Label();
+            rci_lu = new Label();
+            rci_nlu = new Label();
+            rcun4_lu = new Label();
+            rcun4_nlu = new Label();
+            rcun3_lu = new Label();
+            rcun3_nlu = new Label();
+            renv7_lu = new Label();
+            renv7_nlu = new Label();
+            renv6_lu = new Label();
+            renv6_nlu = new Label();
+            renv5_lu = new Label();
+            renv5_nlu = new Label();
+            rfa_lu = new Label();
+            rfa_nlu = new Label();
+            rltc4_lu = new Label();
+            rltc4_nlu = new Label();
+            rltc3_lu = new Label();
+            rltc3_nlu = new Label();
+            renv4_lu = new Label();
+            renv4_nlu = new Label();
+            rsdc_lu = new Label();
+            rsdc_nlu = new Label();
+            rcmp4_lu = new Label();
+            rcmp4_nlu = new Label();
+            rspd_lu = new Label();
+            rspd_nlu = new Label();
+            rcmp3_lu = new Label();
+            rcmp3_nlu = new Label();
+            rpls_lu = new Label();
+            rpls_nlu = new Label();
+            rcmp2_lu = new Label();
+            rcmp2_nlu = new Label();
+            rist_lu = new Label();
+            rist_nlu = new Label();
+            rcmp1_lu = new Label();
+            rcmp1_nlu = new Label();
+            rest_lu = new Label();
+            rest_nlu = new Label();
+            rcun2_lu = new Label();
+            rcun2_nlu = new Label();
+            rsts_lu = new Label();
+            rsts_nlu = new Label();
+            rcun1_lu = new Label();
+            rcun1_nlu = new Label();
+            rltc2_lu = new Label();
+            rltc2_nlu = new Label();
+            renv3_lu = new Label();
+            renv3_nlu = new Label();
+            rltc1_lu = new Label();
+            rltc1_nlu = new Label();
+            renv2_lu = new Label();
+            renv2_nlu = new Label();
+            rirq_lu = new Label();
+            rirq_nlu = new Label();
+            renv1_lu = new Label();
+            renv1_nlu = new Label();
+            prds_lu = new Label();
+            prds_nlu = new Label();
+            rds_lu = new Label();
+            rds_nlu = new Label();
+            prus_lu = new Label();
+            prus_nlu = new Label();
+            rus_lu = new Label();
+            rus_nlu = new Label();
+            prip_lu = new Label();
+            prip_nlu = new Label();
+            rip_lu = new Label();
+            rip_nlu = new Label();
+            prmd_lu = new Label();
+            prmd_nlu = new Label();
+            rmd_lu = new Label();
+            rmd_nlu = new Label();
+            prdp_lu = new Label();
+            prdp_nlu = new Label();
+            rdp_lu = new Label();
+            rdp_nlu = new Label();
+            prmg_lu = new Label();
+            prmg_nlu = new Label();
+            rmg_lu = new Label();
+            rmg_nlu = new Label();
+            prdr_lu = new Label();
+            prdr_nlu = new Label();
+            rdr_lu = new Label();
+            rdr_nlu = new Label();
+            prur_lu = new Label();
+            prur_nlu = new Label();
+            rur_lu = new Label();
+            rur_nlu = new Label();
+            prfh_lu = new Label();
+            prfh_nlu = new Label();
+            rfh_lu = new Label();
+            rfh_nlu = new Label();
+            prfl_lu = new Label();
+            prfl_nlu = new Label();
+            rfl_lu = new Label();
+            rfl_nlu = new Label();
+            prmv_lu = new Label();
+            prmv_nlu = new Label();
+            rmv_lu = new Label();
+            rmv_nlu = new Label();
+            sstsw_lu = new Label();
+            label229 = new Label();
+            mstsw_lu = new Label();
+            MM10_03 = new Label();
+            label232 = new Label();
+            p_z_axis = new Panel();
+            rcmp5_lz = new Label();
+            rcmp5_nlz = new Label();
+            prcp5_lz = new Label();
+            prcp5_nlz = new Label();
+            rips_lz = new Label();
+            rips_nlz = new Label();
+            rcic_lz = new Label();
+            rcic_nlz = new Label();
+            prci_lz = new Label();
+            prci_nlz = new Label();
+            rci_lz = new Label();
+            rci_nlz = new Label();
+            rcun4_lz = new Label();
+            rcun4_nlz = new Label();
+            rcun3_lz = new Label();
+            rcun3_nlz = new Label();
+            renv7_lz = new Label();
+            renv7_nlz = new Label();
+            renv6_lz = new Label();
+            renv6_nlz = new Label();
+            renv5_lz = new Label();
+            renv5_nlz = new Label();
+            rfa_lz = new Label();
+            rfa_nlz = new Label();
+            rltc4_lz = new Label();
+            rltc4_nlz = new Label();
+            rltc3_lz = new Label();
+            rltc3_nlz = new Label();
+            renv4_lz = new Label();
+            renv4_nlz = new Label();
+            rsdc_lz = new Label();
+            rsdc_nlz = new Label();
+            rcmp4_lz = new Label();
+            rcmp4_nlz = new Label();
+            rspd_lz = new Label();
+            rspd_nlz = new Label();
+            rcmp3_lz = new Label();
+            rcmp3_nlz = new Label();
+            rpls_lz = new Label();
+            rpls_nlz = new Label();
+            rcmp2_lz = new Label();
+            rcmp2_nlz = new Label();
+            rist_lz = new Label();
+            rist_nlz = new Label();
+            rcmp1_lz = new Label();
+            rcmp1_nlz = new Label();
+            rest_lz = new Label();
+            rest_nlz = new Label();
+            rcun2_lz = new Label();
+            rcun2_nlz = new Label();
+            rsts_lz = new Label();
+            rsts_nlz = new Label();
+            rcun1_lz = new Label();
+            rcun1_nlz = new Label();
+            rltc2_lz = new Label();
+            rltc2_nlz = new Label();
+            renv3_lz = new Label();
+            renv3_nlz = new Label();
+            rltc1_lz = new Label();
+            rltc1_nlz = new Label();
+            renv2_lz = new Label();
+            renv2_nlz = new Label();
+            rirq_lz = new Label();
+            rirq_nlz = new Label();
+            renv1_lz = new Label();
+            renv1_nlz = new Label();
+            prds_lz = new Label();
+            prds_nlz = new Label();
+            rds_lz = new Label();
+            rds_nlz = new Label();
+            prus_lz = new Label();
+            prus_nlz = new Label();
+            rus_lz = new Label();
+            rus_nlz = new Label();
+            prip_lz = new Label();
+            prip_nluz = new Label();
+            rip_lz = new Label();
+            rip_nlz = new Label();
+            prmd_lz = new Label();
+            prmd_nlz = new Label();
+            rmd_lz = new Label();
+            rmd_nlz = new Label();
+            prdp_lz = new Label();
+            prdp_nlz = new Label();
+            rdp_lz = new Label();
+            rdp_nlz = new Label();
+            prmg_lz = new Label();
+            prmg_nlz = new Label();
+            rmg_lz = new Label();
+            rmg_nlz = new Label();
+            prdr_lz = new Label();
+            prdr_nlz = new Label();
+            rdr_lz = new Label();
+            rdr_nlz = new Label();
+            prur_lz = new Label();
+            prur_nlz = new Label();
+            rur_lz = new Label();
+            rur_nlz = new Label();
+            prfh_lz = new Label();
+            prfh_nlz = new Label();
+            rfh_lz = new Label();
+            rfh_nlz = new Label();
+            prfl_lz = new Label();
+            prfl_nlz = new Label();
+            rfl_lz = new Label();
+            rfl_nlz = new Label();
+            prmv_lz = new Label();
+            prmv_nlz = new Label();
+            rmv_lz = new Label();
+            rmv_nlz = new Label();
+            sstsw_lz = new Label();
+            label115 = new Label();
+            mstsw_lz = new Label();
+            MM10_02 = new Label();
+            label118 = new Label();
+            p_axisdata = new Panel();
+            l_axis_u = new Label();
+            l_axis_z = new Label();
+            l_bufw_u = new Label();
+            base_lu = new Label();
+            data_tu = new TextBox();
+            l_bufw_z = new Label();
+            base_lz = new Label();
+            data_tz = new TextBox();
+            l_bufw_y = new Label();
+            base_ly = new Label();
+            data_ty = new TextBox();
+            l_axis_y = new Label();
+            l_axis_x = new Label();
+            cb_axis_u = new CheckBox();
+            cb_axis_z = new CheckBox();
+            cb_axis_y = new CheckBox();
+            cb_axis_x = new CheckBox();
+            l_bufw_x = new Label();
+            btn_w = new Button();
+            base_lx = new Label();
+            data_tx = new TextBox();
+            label3 = new Label();
+            com_t = new TextBox();
+            label1 = new Label();
+            p_y_axis = new Panel();
+            rcmp5_ly = new Label();
+            rcmp5_nly = new Label();
+            prcp5_ly = new Label();
+            prcp5_nly = new Label();
+            rips_ly = new Label();
+            rips_nly = new Label();
+            rcic_ly = new Label();
+            rcic_nly = new Label();
+            prci_ly = new Label();
+            prci_nly = new Label();
+            rci_ly = new Label();
+            rci_nly = new Label();
+            rcun4_ly = new Label();
+            rcun4_nly = new Label();
+            rcun3_ly = new Label();
+            rcun3_nly = new Label();
+            renv7_ly = new Label();
+            renv7_nly = new Label();
+            renv6_ly = new Label();
+            renv6_nly = new Label();
+            renv5_ly = new Label();
+            renv5_nly = new Label();
+            rfa_ly = new Label();
+            rfa_nly = new Label();
+            rltc4_ly = new Label();
+            rltc4_nly = new Label();
+            rltc3_ly = new Label();
+            rltc3_nly = new Label();
+            renv4_ly = new Label();
+            renv4_nly = new Label();
+            rsdc_ly = new Label();
+            rsdc_nly = new Label();
+            rcmp4_ly = new Label();
+            rcmp4_nly = new Label();
+            rspd_ly = new Label();
+            rspd_nly = new Label();
+            rcmp3_ly = new Label();
+            rcmp3_nly = new Label();
+            rpls_ly = new Label();
+            rpls_nly = new Label();
+            rcmp2_ly = new Label();
+            rcmp2_nly = new Label();
+            rist_ly = new Label();
+            rist_nly = new Label();
+            rcmp1_ly = new Label();
+            rcmp1_nly = new Label();
+            rest_ly = new Label();
+            rest_nly = new Label();
+            rcun2_ly = new Label();
+            rcun2_nly = new Label();
+            rsts_ly = new Label();
+            rsts_nly = new Label();
+            rcun1_ly = new Label();
+            rcun1_nly = new Label();
+            rltc2_ly = new Label();
+            rltc2_nly = new Label();
+            renv3_ly = new Label();
+            renv3_nly = new Label();
+            rltc1_ly = new Label();
+            rltc1_nly = new Label();
+            renv2_ly = new Label();
+            renv2_nly = new Label();
+            rirq_ly = new Label();
+            rirq_nly = new Label();
+            renv1_ly = new Label();
+            renv1_nly = new Label();
+            prds_ly = new Label();
+            prds_nly = new Label();
+            rds_ly = new Label();
+            rds_nly = new Label();
+            prus_ly = new Label();
+            prus_nly = new Label();
+            rus_ly = new Label();
+            rus_nly = new Label();
+            prip_ly = new Label();
+            prip_nly = new Label();
+            rip_ly = new Label();
+            rip_nly = new Label();
+            prmd_ly = new Label();
+            prmd_nly = new Label();
+            rmd_ly = new Label();
+            rmd_nly = new Label();
+            prdp_ly = new Label();
+            prdp_nly = new Label();
+            rdp_ly = new Label();
+            rdp_nly = new Label();
+            prmg_ly = new Label();
+            prmg_nly = new Label();
+            rmg_ly = new Label();
+            rmg_nly = new Label();
+            prdr_ly = new Label();
+            prdr_nly = new Label();
+            rdr_ly = new Label();
+            rdr_nly = new Label();
+            prur_ly = new Label();
+            prur_nly = new Label();
+            rur_ly = new Label();
+            rur_nly = new Label();
+            prfh_ly = new Label();
+            prfh_nly = new Label();
+            rfh_ly = new Label();
+            rfh_nly = new Label();
+            prfl_ly = new Label();
+            prfl_nly = new Label();
+            rfl_ly = new Label();
+            rfl_nly = new Label();
+            prmv_ly = new Label();
+            prmv_nly = new Label();
+            rmv_ly = new Label();
+            rmv_nly = new Label();
+            sstsw_ly = new Label();
+            sstsw_nly = new Label();
+            mstsw_ly = new Label();
+            MM10_01 = new Label();
+            mstsw_nly = new Label();
+            p_x_axis = new Panel();
+            prcp5_lx = new Label();
+            prcp5_nlx = new Label();
+            rips_lx = new Label();
+            rips_nlx = new Label();
+            rcic_lx = new Label();
+            rcic_nlx = new Label();
+            prci_lx = new Label();
+            prci_nlx = new Label();
+            rci_lx = new Label();
+            rci_nlx = new Label();
+            rfa_lx = new Label();
+            rfa_nlx = new Label();
+            renv7_lx = new Label();
+            renv7_nlx = new Label();
+            renv6_lx = new Label();
+            renv6_nlx = new Label();
+            renv5_lx = new Label();
+            renv5_nlx = new Label();
+            rcun4_lx = new Label();
+            rcun4_nlx = new Label();
+            rcun3_lx = new Label();
+            rcun3_nlx = new Label();
+            rcmp5_lx = new Label();
+            rcmp5_nlx = new Label();
+            rltc4_lx = new Label();
+            rltc4_nlx = new Label();
+            rltc3_lx = new Label();
+            rltc3_nlx = new Label();
+            renv4_lx = new Label();
+            renv4_nlx = new Label();
+            rsdc_lx = new Label();
+            rsdc_nlx = new Label();
+            rcmp4_lx = new Label();
+            rcmp4_nlx = new Label();
+            rspd_lx = new Label();
+            rspd_nlx = new Label();
+            rcmp3_lx = new Label();
+            rcmp3_nlx = new Label();
+            rpls_lx = new Label();
+            rpls_nlx = new Label();
+            rcmp2_lx = new Label();
+            rcmp2_nlx = new Label();
+            rist_lx = new Label();
+            rist_nlx = new Label();
+            rcmp1_lx = new Label();
+            rcmp1_nlx = new Label();
+            rest_lx = new Label();
+            rest_nlx = new Label();
+            rcun2_lx = new Label();
+            rcun2_nlx = new Label();
+            rsts_lx = new Label();
+            rsts_nlx = new Label();
+            rcun1_lx = new Label();
+            rcun1_nlx = new Label();
+            rltc2_lx = new Label();
+            rltc2_nlx = new Label();
+            renv3_lx = new Label();
+            renv3_nlx = new Label();
+            rltc1_lx = new Label();
+            rltc1_nlx = new Label();
+            renv2_lx = new Label();
+            renv2_nlx = new Label();
+            rirq_lx = new Label();
+            rirq_nlx = new Label();
+            renv1_lx = new Label();
+            renv1_nlx = new Label();
+            prds_lx = new Label();
+            prds_nlx = new Label();
+            rds_lx = new Label();
+            rds_nlx = new Label();
+            prus_lx = new Label();
+            prus_nlx = new Label();
+            rus_lx = new Label();
+            rus_nlx = new Label();
+            prip_lx = new Label();
+            prip_nlx = new Label();
+            rip_lx = new Label();
+            rip_nlx = new Label();
+            prmd_lx = new Label();
+            prmd_nlx = new Label();
+            rmd_lx = new Label();
+            rmd_nlx = new Label();
+            prdp_lx = new Label();
+            prdp_nlx = new Label();
+            rdp_lx = new Label();
+            rdp_nlx = new Label();
+            prmg_lx = new Label();
+            prmg_nlx = new Label();
+            rmg_lx = new Label();
+            rmg_nlx = new Label();
+            prdr_lx = new Label();
+            prdr_nlx = new Label();
+            rdr_lx = new Label();
+            rdr_nlx = new Label();
+            prur_lx = new Label();
+            prur_nlx = new Label();
+            rur_lx = new Label();
+            rur_nlx = new Label();
+            prfh_lx = new Label();
+            prfh_nlx = new Label();
+            rfh_lx = new Label();
+            rfh_nlx = new Label();
+            prfl_lx = new Label();
+            prfl_nlx = new Label();
+            rfl_lx = new Label();
+            rfl_nlx = new Label();
+            prmv_lx = new Label();
+            prmv_nlx = new Label();
+            rmv_lx = new Label();
+            rmv_nlx = new Label();
+            sstsw_lx = new Label();
+            sstsw_nlx = new Label();
+            mstsw_lx = new Label();
+            MM10_00 = new Label();
+            mstsw_nlx = new Label();
+            p_deviceinf = new Panel();
+            l_sno = new Label();
+            label18 = new Label();
+            t_sno = new TextBox();
+            label8 = new Label();
+            t_dattr = new TextBox();
+            l_dattr = new Label();
+            label4 = new Label();
+            t_dinf = new TextBox();
+            l_dinf = new Label();
+            l_dno = new Label();
+            label42 = new Label();
+            t_dno = new TextBox();
+            panel6 = new Panel();
+            btn_fwrite = new Button();
+            btn_fread = new Button();
+            od1 = new OpenFileDialog();
+            sd1 = new SaveFileDialog();
+            timer1 = new Timer(components);
+            p_u_axis.SuspendLayout();
+            p_z_axis.SuspendLayout();
+            p_axisdata.SuspendLayout();
+            p_y_axis.SuspendLayout();
+            p_x_axis.SuspendLayout();
+            p_deviceinf.SuspendLayout();
+            panel6.SuspendLayout();
+            SuspendLayout();
+            // 
+            // p_u_axis
+            // 
+            p_u_axis.BackColor = SystemColors.Control;
+            p_u_axis.BorderStyle = BorderStyle.FixedSingle;
+            p_u_axis.Controls.Add(rcmp5_lu);
+            p_u_axis.Controls.Add(rcmp5_nlu);
+            p_u_axis.Controls.Add(prcp5_lu);
+            p_u_axis.Controls.Add(prcp5_nlu);
+            p_u_axis.Controls.Add(rips_lu);
+            p_u_axis.Controls.Add(rips_nlu);
+            p_u_axis.Controls.Add(rcic_lu);
+            p_u_axis.Controls.Add(rcic_nlu);
+            p_u_axis.Controls.Add(prci_lu);
+            p_u_axis.Controls.Add(prci_nlu);
+            p_u_axis.Controls.Add(rci_lu);
+            p_u_axis.Controls.Add(rci_nlu);
+            p_u_axis.Controls.Add(rcun4_lu);
+            p_u_axis.Controls.Add(rcun4_nlu);
+            p_u_axis.Controls.Add(rcun3_lu);
+            p_u_axis.Controls.Add(rcun3_nlu);
+            p_u_axis.Controls.Add(renv7_lu);
+            p_u_axis.Controls.Add(renv7_nlu);
+            p_u_axis.Controls.Add(renv6_lu);
+            p_u_axis.Controls.Add(renv6_nlu);
+            p_u_axis.Controls.Add(renv5_lu);
+            p_u_axis.Controls.Add(renv5_nlu);
+            p_u_axis.Controls.Add(rfa_lu);
+            p_u_axis.Controls.Add(rfa_nlu);
+            p_u_axis.Controls.Add(rltc4_lu);
+            p_u_axis.Controls.Add(rltc4_nlu);
+            p_u_axis.Controls.Add(rltc3_lu);
+            p_u_axis.Controls.Add(rltc3_nlu);
+            p_u_axis.Controls.Add(renv4_lu);
+            p_u_axis.Controls.Add(renv4_nlu);
+            p_u_axis.Controls.Add(rsdc_lu);
+            p_u_axis.Controls.Add(rsdc_nlu);
+            p_u_axis.Controls.Add(rcmp4_lu);
+            p_u_axis.Controls.Add(rcmp4_nlu);
+            p_u_axis.Controls.Add(rspd_lu);
+            p_u_axis.Controls.Add(rspd_nlu);
+            p_u_axis.Controls.Add(rcmp3_lu);
+            p_u_axis.Controls.Add(rcmp3_nlu);
+            p_u_axis.Controls.Add(rpls_lu);
+            p_u_axis.Controls.Add(rpls_nlu);
+            p_u_axis.Controls.Add(rcmp2_lu);
+            p_u_axis.Controls.Add(rcmp2_nlu);
+            p_u_axis.Controls.Add(rist_lu);
+            p_u_axis.Controls.Add(rist_nlu);
+            p_u_axis.Controls.Add(rcmp1_lu);
+            p_u_axis.Controls.Add(rcmp1_nlu);
+            p_u_axis.Controls.Add(rest_lu);
+            p_u_axis.Controls.Add(rest_nlu);
+            p_u_axis.Controls.Add(rcun2_lu);
+            p_u_axis.Controls.Add(rcun2_nlu);
+            p_u_axis.Controls.Add(rsts_lu);
+            p_u_axis.Controls.Add(rsts_nlu);
+            p_u_axis.Controls.Add(rcun1_lu);
+            p_u_axis.Controls.Add(rcun1_nlu);
+            p_u_axis.Controls.Add(rltc2_lu);
+            p_u_axis.Controls.Add(rltc2_nlu);
+            p_u_axis.Controls.Add(renv3_lu);
+            p_u_axis.Controls.Add(renv3_nlu);
+            p_u_axis.Controls.Add(rltc1_lu);
+            p_u_axis.Controls.Add(rltc1_nlu);
+            p_u_axis.Controls.Add(renv2_lu);
+            p_u_axis.Controls.Add(renv2_nlu);
+            p_u_axis.Controls.Add(rirq_lu);
+            p_u_axis.Controls.Add(rirq_nlu);
+            p_u_axis.Controls.Add(renv1_lu);
+            p_u_axis.Controls.Add(renv1_nlu);
+            p_u_axis.Controls.Add(prds_lu);
+            p_u_axis.Controls.Add(prds_nlu);
+            p_u_axis.Controls.Add(rds_lu);
+            p_u_axis.Controls.Add(rds_nlu);
+            p_u_axis.Controls.Add(prus_lu);
+            p_u_axis.Controls.Add(prus_nlu);
+            p_u_axis.Controls.Add(rus_lu);
+            p_u_axis.Controls.Add(rus_nlu);
+            p_u_axis.Controls.Add(prip_lu);
+            p_u_axis.Controls.Add(prip_nlu);
+            p_u_axis.Controls.Add(rip_lu);
+            p_u_axis.Controls.Add(rip_nlu);
+            p_u_axis.Controls.Add(prmd_lu);
+            p_u_axis.Controls.Add(prmd_nlu);
+            p_u_axis.Controls.Add(rmd_lu);
+            p_u_axis.Controls.Add(rmd_nlu);
+            p_u_axis.Controls.Add(prdp_lu);
+            p_u_axis.Controls.Add(prdp_nlu);
+            p_u_axis.Controls.Add(rdp_lu);
+            p_u_axis.Controls.Add(rdp_nlu);
+            p_u_axis.Controls.Add(prmg_lu);
+            p_u_axis.Controls.Add(prmg_nlu);
+            p_u_axis.Controls.Add(rmg_lu);
+            p_u_axis.Controls.Add(rmg_nlu);
+            p_u_axis.Controls.Add(prdr_lu);
+            p_u_axis.Controls.Add(prdr_nlu);
+            p_u_axis.Controls.Add(rdr_lu);
+            p_u_axis.Controls.Add(rdr_nlu);
+            p_u_axis.Controls.Add(prur_lu);
+            p_u_axis.Controls.Add(prur_nlu);
+            p_u_axis.Controls.Add(rur_lu);
+            p_u_axis.Controls.Add(rur_nlu);
+            p_u_axis.Controls.Add(prfh_lu);
+            p_u_axis.Controls.Add(prfh_nlu);
+            p_u_axis.Controls.Add(rfh_lu);
+            p_u_axis.Controls.Add(rfh_nlu);
+            p_u_axis.Controls.Add(prfl_lu);
+            p_u_axis.Controls.Add(prfl_nlu);
+            p_u_axis.Controls.Add(rfl_lu);
+            p_u_axis.Controls.Add(rfl_nlu);
+            p_u_axis.Controls.Add(prmv_lu);
+            p_u_axis.Controls.Add(prmv_nlu);
+            p_u_axis.Controls.Add(rmv_lu);
+            p_u_axis.Controls.Add(rmv_nlu);
+            p_u_axis.Controls.Add(sstsw_lu);
+            p_u_axis.Controls.Add(label229);
+            p_u_axis.Controls.Add(mstsw_lu);
+            p_u_axis.Controls.Add(MM10_03);
+            p_u_axis.Controls.Add(label232);
+            p_u_axis.Location = new Point(904, 56);
+            p_u_axis.Name = "p_u_axis";
+            p_u_axis.RightToLeft = RightToLeft.No;
+            p_u_axis.Size = new Size(294, 556);
+            p_u_axis.TabIndex = 13;
+            // 
+            // rcmp5_lu
+            // 
+            rcmp5_lu.BackColor = Color.White;
+            rcmp5_lu.BorderStyle = BorderStyle.FixedSingle;
+            rcmp5_lu.Location = new Point(63, 532);
+            rcmp5_lu.Name = "rcmp5_lu";
+            rcmp5_lu.Size = new Size(75, 16);
+            rcmp5_lu.TabIndex = 128;
+            rcmp5_lu.Tag = "355";
+            rcmp5_lu.Text = "00000000 h";
+            rcmp5_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rcmp5_lu.DoubleClick += reg_dClick;
+            rcmp5_lu.MouseClick += reg_MouseClick;
+            // 
+            // rcmp5_nlu
+            // 
+            rcmp5_nlu.BackColor = SystemColors.ControlLight;
+            rcmp5_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rcmp5_nlu.Location = new Point(7, 532);
+            rcmp5_nlu.Name = "rcmp5_nlu";
+            rcmp5_nlu.Size = new Size(55, 16);
+            rcmp5_nlu.TabIndex = 127;
+            rcmp5_nlu.Text = "RCMP5";
+            rcmp5_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // prcp5_lu
+            // 
+            prcp5_lu.BackColor = Color.White;
+            prcp5_lu.BorderStyle = BorderStyle.FixedSingle;
+            prcp5_lu.Location = new Point(209, 532);
+            prcp5_lu.Name = "prcp5_lu";
+            prcp5_lu.Size = new Size(75, 16);
+            prcp5_lu.TabIndex = 126;
+            prcp5_lu.Tag = "356";
+            prcp5_lu.Text = "00000000 h";
+            prcp5_lu.TextAlign = ContentAlignment.MiddleCenter;
+            prcp5_lu.DoubleClick += reg_dClick;
+            prcp5_lu.MouseClick += reg_MouseClick;
+            // 
+            // prcp5_nlu
+            // 
+            prcp5_nlu.BackColor = SystemColors.ControlLight;
+            prcp5_nlu.BorderStyle = BorderStyle.FixedSingle;
+            prcp5_nlu.Location = new Point(153, 532);
+            prcp5_nlu.Name = "prcp5_nlu";
+            prcp5_nlu.Size = new Size(55, 16);
+            prcp5_nlu.TabIndex = 125;
+            prcp5_nlu.Text = "PRCP5";
+            prcp5_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rips_lu
+            // 
+            rips_lu.BackColor = Color.White;
+            rips_lu.BorderStyle = BorderStyle.FixedSingle;
+            rips_lu.Location = new Point(209, 515);
+            rips_lu.Name = "rips_lu";
+            rips_lu.Size = new Size(75, 16);
+            rips_lu.TabIndex = 124;
+            rips_lu.Tag = "354";
+            rips_lu.Text = "00000000 h";
+            rips_lu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rips_nlu
+            // 
+            rips_nlu.BackColor = SystemColors.Info;
+            rips_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rips_nlu.Location = new Point(153, 515);
+            rips_nlu.Name = "rips_nlu";
+            rips_nlu.Size = new Size(55, 16);
+            rips_nlu.TabIndex = 123;
+            rips_nlu.Text = "RIPS";
+            rips_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rcic_lu
+            // 
+            rcic_lu.BackColor = Color.White;
+            rcic_lu.BorderStyle = BorderStyle.FixedSingle;
+            rcic_lu.Location = new Point(209, 498);
+            rcic_lu.Name = "rcic_lu";
+            rcic_lu.Size = new Size(75, 16);
+            rcic_lu.TabIndex = 122;
+            rcic_lu.Tag = "352";
+            rcic_lu.Text = "00000000 h";
+            rcic_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rcic_lu.MouseClick += reg_MouseClick;
+            // 
+            // rcic_nlu
+            // 
+            rcic_nlu.BackColor = SystemColors.Info;
+            rcic_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rcic_nlu.Location = new Point(153, 498);
+            rcic_nlu.Name = "rcic_nlu";
+            rcic_nlu.Size = new Size(55, 16);
+            rcic_nlu.TabIndex = 121;
+            rcic_nlu.Text = "RCIC";
+            rcic_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // prci_lu
+            // 
+            prci_lu.BackColor = Color.White;
+            prci_lu.BorderStyle = BorderStyle.FixedSingle;
+            prci_lu.Location = new Point(209, 481);
+            prci_lu.Name = "prci_lu";
+            prci_lu.Size = new Size(75, 16);
+            prci_lu.TabIndex = 120;
+            prci_lu.Tag = "350";
+            prci_lu.Text = "00000000 h";
+            prci_lu.TextAlign = ContentAlignment.MiddleCenter;
+            prci_lu.DoubleClick += reg_dClick;
+            prci_lu.MouseClick += reg_MouseClick;
+            // 
+            // prci_nlu
+            // 
+            prci_nlu.BackColor = SystemColors.ControlLight;
+            prci_nlu.BorderStyle = BorderStyle.FixedSingle;
+            prci_nlu.Location = new Point(153, 481);
+            prci_nlu.Name = "prci_nlu";
+            prci_nlu.Size = new Size(55, 16);
+            prci_nlu.TabIndex = 119;
+            prci_nlu.Text = "PRCI";
+            prci_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rci_lu
+            // 
+            rci_lu.BackColor = Color.White;
+            rci_lu.BorderStyle = BorderStyle.FixedSingle;
+            rci_lu.Location = new Point(209, 464);
+            rci_lu.Name = "rci_lu";
+            rci_lu.Size = new Size(75, 16);
+            rci_lu.TabIndex = 118;
+            rci_lu.Tag = "348";
+            rci_lu.Text = "00000000 h";
+            rci_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rci_lu.DoubleClick += reg_dClick;
+            rci_lu.MouseClick += reg_MouseClick;
+            // 
+            // rci_nlu
+            // 
+            rci_nlu.BackColor = SystemColors.ControlLight;
+            rci_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rci_nlu.Location = new Point(153, 464);
+            rci_nlu.Name = "rci_nlu";
+            rci_nlu.Size = new Size(55, 16);
+            rci_nlu.TabIndex = 117;
+            rci_nlu.Text = "RCI";
+            rci_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rcun4_lu
+            // 
+            rcun4_lu.BackColor = Color.White;
+            rcun4_lu.BorderStyle = BorderStyle.FixedSingle;
+            rcun4_lu.Location = new Point(63, 447);
+            rcun4_lu.Name = "rcun4_lu";
+            rcun4_lu.Size = new Size(75, 16);
+            rcun4_lu.TabIndex = 116;
+            rcun4_lu.Tag = "345";
+            rcun4_lu.Text = "00000000 h";
+            rcun4_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rcun4_lu.DoubleClick += reg_dClick;
+            rcun4_lu.MouseClick += reg_MouseClick;
+            // 
+            // rcun4_nlu
+            // 
+            rcun4_nlu.BackColor = SystemColors.ControlLight;
+            rcun4_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rcun4_nlu.Location = new Point(7, 447);
+            rcun4_nlu.Name = "rcun4_nlu";
+            rcun4_nlu.Size = new Size(55, 16);
+            rcun4_nlu.TabIndex = 115;
+            rcun4_nlu.Text = "RCUN4";
+            rcun4_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rcun3_lu
+            // 
+            rcun3_lu.BackColor = Color.White;
+            rcun3_lu.BorderStyle = BorderStyle.FixedSingle;
+            rcun3_lu.Location = new Point(63, 430);
+            rcun3_lu.Name = "rcun3_lu";
+            rcun3_lu.Size = new Size(75, 16);
+            rcun3_lu.TabIndex = 114;
+            rcun3_lu.Tag = "343";
+            rcun3_lu.Text = "00000000 h";
+            rcun3_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rcun3_lu.DoubleClick += reg_dClick;
+            rcun3_lu.MouseClick += reg_MouseClick;
+            // 
+            // rcun3_nlu
+            // 
+            rcun3_nlu.BackColor = SystemColors.ControlLight;
+            rcun3_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rcun3_nlu.Location = new Point(7, 430);
+            rcun3_nlu.Name = "rcun3_nlu";
+            rcun3_nlu.Size = new Size(55, 16);
+            rcun3_nlu.TabIndex = 113;
+            rcun3_nlu.Text = "RCUN3";
+            rcun3_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // renv7_lu
+            // 
+            renv7_lu.BackColor = Color.White;
+            renv7_lu.BorderStyle = BorderStyle.FixedSingle;
+            renv7_lu.Location = new Point(63, 379);
+            renv7_lu.Name = "renv7_lu";
+            renv7_lu.Size = new Size(75, 16);
+            renv7_lu.TabIndex = 112;
+            renv7_lu.Tag = "337";
+            renv7_lu.Text = "00000000 h";
+            renv7_lu.TextAlign = ContentAlignment.MiddleCenter;
+            renv7_lu.DoubleClick += reg_dClick;
+            // 
+            // renv7_nlu
+            // 
+            renv7_nlu.BackColor = SystemColors.ControlLight;
+            renv7_nlu.BorderStyle = BorderStyle.FixedSingle;
+            renv7_nlu.Location = new Point(7, 379);
+            renv7_nlu.Name = "renv7_nlu";
+            renv7_nlu.Size = new Size(55, 16);
+            renv7_nlu.TabIndex = 111;
+            renv7_nlu.Text = "RENV7";
+            renv7_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // renv6_lu
+            // 
+            renv6_lu.BackColor = Color.White;
+            renv6_lu.BorderStyle = BorderStyle.FixedSingle;
+            renv6_lu.Location = new Point(63, 362);
+            renv6_lu.Name = "renv6_lu";
+            renv6_lu.Size = new Size(75, 16);
+            renv6_lu.TabIndex = 110;
+            renv6_lu.Tag = "335";
+            renv6_lu.Text = "00000000 h";
+            renv6_lu.TextAlign = ContentAlignment.MiddleCenter;
+            renv6_lu.DoubleClick += reg_dClick;
+            // 
+            // renv6_nlu
+            // 
+            renv6_nlu.BackColor = SystemColors.ControlLight;
+            renv6_nlu.BorderStyle = BorderStyle.FixedSingle;
+            renv6_nlu.Location = new Point(7, 362);
+            renv6_nlu.Name = "renv6_nlu";
+            renv6_nlu.Size = new Size(55, 16);
+            renv6_nlu.TabIndex = 109;
+            renv6_nlu.Text = "RENV6";
+            renv6_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // renv5_lu
+            // 
+            renv5_lu.BackColor = Color.White;
+            renv5_lu.BorderStyle = BorderStyle.FixedSingle;
+            renv5_lu.Location = new Point(63, 345);
+            renv5_lu.Name = "renv5_lu";
+            renv5_lu.Size = new Size(75, 16);
+            renv5_lu.TabIndex = 108;
+            renv5_lu.Tag = "333";
+            renv5_lu.Text = "00000000 h";
+            renv5_lu.TextAlign = ContentAlignment.MiddleCenter;
+            renv5_lu.DoubleClick += reg_dClick;
+            // 
+            // renv5_nlu
+            // 
+            renv5_nlu.BackColor = SystemColors.ControlLight;
+            renv5_nlu.BorderStyle = BorderStyle.FixedSingle;
+            renv5_nlu.Location = new Point(7, 345);
+            renv5_nlu.Name = "renv5_nlu";
+            renv5_nlu.Size = new Size(55, 16);
+            renv5_nlu.TabIndex = 107;
+            renv5_nlu.Text = "RENV5";
+            renv5_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rfa_lu
+            // 
+            rfa_lu.BackColor = Color.White;
+            rfa_lu.BorderStyle = BorderStyle.FixedSingle;
+            rfa_lu.Location = new Point(63, 250);
+            rfa_lu.Name = "rfa_lu";
+            rfa_lu.Size = new Size(75, 16);
+            rfa_lu.TabIndex = 106;
+            rfa_lu.Tag = "324";
+            rfa_lu.Text = "0000 h";
+            rfa_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rfa_lu.DoubleClick += reg_dClick;
+            rfa_lu.MouseClick += reg_MouseClick;
+            // 
+            // rfa_nlu
+            // 
+            rfa_nlu.BackColor = SystemColors.ControlLight;
+            rfa_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rfa_nlu.Location = new Point(7, 250);
+            rfa_nlu.Name = "rfa_nlu";
+            rfa_nlu.Size = new Size(55, 16);
+            rfa_nlu.TabIndex = 105;
+            rfa_nlu.Text = "RFA";
+            rfa_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rltc4_lu
+            // 
+            rltc4_lu.BackColor = Color.White;
+            rltc4_lu.BorderStyle = BorderStyle.FixedSingle;
+            rltc4_lu.Location = new Point(209, 345);
+            rltc4_lu.Name = "rltc4_lu";
+            rltc4_lu.Size = new Size(75, 16);
+            rltc4_lu.TabIndex = 90;
+            rltc4_lu.Tag = "334";
+            rltc4_lu.Text = "00000000 h";
+            rltc4_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rltc4_lu.MouseClick += reg_MouseClick;
+            // 
+            // rltc4_nlu
+            // 
+            rltc4_nlu.BackColor = SystemColors.Info;
+            rltc4_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rltc4_nlu.Location = new Point(153, 345);
+            rltc4_nlu.Name = "rltc4_nlu";
+            rltc4_nlu.Size = new Size(55, 16);
+            rltc4_nlu.TabIndex = 89;
+            rltc4_nlu.Text = "RLTC4";
+            rltc4_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rltc3_lu
+            // 
+            rltc3_lu.BackColor = Color.White;
+            rltc3_lu.BorderStyle = BorderStyle.FixedSingle;
+            rltc3_lu.Location = new Point(209, 328);
+            rltc3_lu.Name = "rltc3_lu";
+            rltc3_lu.Size = new Size(75, 16);
+            rltc3_lu.TabIndex = 88;
+            rltc3_lu.Tag = "332";
+            rltc3_lu.Text = "00000000 h";
+            rltc3_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rltc3_lu.MouseClick += reg_MouseClick;
+            // 
+            // rltc3_nlu
+            // 
+            rltc3_nlu.BackColor = SystemColors.Info;
+            rltc3_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rltc3_nlu.Location = new Point(153, 328);
+            rltc3_nlu.Name = "rltc3_nlu";
+            rltc3_nlu.Size = new Size(55, 16);
+            rltc3_nlu.TabIndex = 87;
+            rltc3_nlu.Text = "RLTC3";
+            rltc3_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // renv4_lu
+            // 
+            renv4_lu.BackColor = Color.White;
+            renv4_lu.BorderStyle = BorderStyle.FixedSingle;
+            renv4_lu.Location = new Point(63, 328);
+            renv4_lu.Name = "renv4_lu";
+            renv4_lu.Size = new Size(75, 16);
+            renv4_lu.TabIndex = 86;
+            renv4_lu.Tag = "331";
+            renv4_lu.Text = "00000000 h";
+            renv4_lu.TextAlign = ContentAlignment.MiddleCenter;
+            renv4_lu.DoubleClick += reg_dClick;
+            // 
+            // renv4_nlu
+            // 
+            renv4_nlu.BackColor = SystemColors.ControlLight;
+            renv4_nlu.BorderStyle = BorderStyle.FixedSingle;
+            renv4_nlu.Location = new Point(7, 328);
+            renv4_nlu.Name = "renv4_nlu";
+            renv4_nlu.Size = new Size(55, 16);
+            renv4_nlu.TabIndex = 85;
+            renv4_nlu.Text = "RENV4";
+            renv4_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rsdc_lu
+            // 
+            rsdc_lu.BackColor = Color.White;
+            rsdc_lu.BorderStyle = BorderStyle.FixedSingle;
+            rsdc_lu.Location = new Point(209, 447);
+            rsdc_lu.Name = "rsdc_lu";
+            rsdc_lu.Size = new Size(75, 16);
+            rsdc_lu.TabIndex = 84;
+            rsdc_lu.Tag = "346";
+            rsdc_lu.Text = "00000000 h";
+            rsdc_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rsdc_lu.MouseClick += reg_MouseClick;
+            // 
+            // rsdc_nlu
+            // 
+            rsdc_nlu.BackColor = SystemColors.Info;
+            rsdc_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rsdc_nlu.Location = new Point(153, 447);
+            rsdc_nlu.Name = "rsdc_nlu";
+            rsdc_nlu.Size = new Size(55, 16);
+            rsdc_nlu.TabIndex = 83;
+            rsdc_nlu.Text = "RSDC";
+            rsdc_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rcmp4_lu
+            // 
+            rcmp4_lu.BackColor = Color.White;
+            rcmp4_lu.BorderStyle = BorderStyle.FixedSingle;
+            rcmp4_lu.Location = new Point(63, 515);
+            rcmp4_lu.Name = "rcmp4_lu";
+            rcmp4_lu.Size = new Size(75, 16);
+            rcmp4_lu.TabIndex = 82;
+            rcmp4_lu.Tag = "353";
+            rcmp4_lu.Text = "00000000 h";
+            rcmp4_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rcmp4_lu.DoubleClick += reg_dClick;
+            rcmp4_lu.MouseClick += reg_MouseClick;
+            // 
+            // rcmp4_nlu
+            // 
+            rcmp4_nlu.BackColor = SystemColors.ControlLight;
+            rcmp4_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rcmp4_nlu.Location = new Point(7, 515);
+            rcmp4_nlu.Name = "rcmp4_nlu";
+            rcmp4_nlu.Size = new Size(55, 16);
+            rcmp4_nlu.TabIndex = 81;
+            rcmp4_nlu.Text = "RCMP4";
+            rcmp4_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rspd_lu
+            // 
+            rspd_lu.BackColor = Color.White;
+            rspd_lu.BorderStyle = BorderStyle.FixedSingle;
+            rspd_lu.Location = new Point(209, 430);
+            rspd_lu.Name = "rspd_lu";
+            rspd_lu.Size = new Size(75, 16);
+            rspd_lu.TabIndex = 80;
+            rspd_lu.Tag = "344";
+            rspd_lu.Text = "00000000 h";
+            rspd_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rspd_lu.MouseClick += reg_MouseClick;
+            // 
+            // rspd_nlu
+            // 
+            rspd_nlu.BackColor = SystemColors.Info;
+            rspd_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rspd_nlu.Location = new Point(153, 430);
+            rspd_nlu.Name = "rspd_nlu";
+            rspd_nlu.Size = new Size(55, 16);
+            rspd_nlu.TabIndex = 79;
+            rspd_nlu.Text = "RSPD";
+            rspd_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rcmp3_lu
+            // 
+            rcmp3_lu.BackColor = Color.White;
+            rcmp3_lu.BorderStyle = BorderStyle.FixedSingle;
+            rcmp3_lu.Location = new Point(63, 498);
+            rcmp3_lu.Name = "rcmp3_lu";
+            rcmp3_lu.Size = new Size(75, 16);
+            rcmp3_lu.TabIndex = 78;
+            rcmp3_lu.Tag = "351";
+            rcmp3_lu.Text = "00000000 h";
+            rcmp3_lu.TextAlign = ContentAlignment.MiddleCenter;
+            rcmp3_lu.DoubleClick += reg_dClick;
+            rcmp3_lu.MouseClick += reg_MouseClick;
+            // 
+            // rcmp3_nlu
+            // 
+            rcmp3_nlu.BackColor = SystemColors.ControlLight;
+            rcmp3_nlu.BorderStyle = BorderStyle.FixedSingle;
+            rcmp3_nlu.Location = new Point(7, 498);
+            rcmp3_nlu.Name = "rcmp3_nlu";
+            rcmp3_nlu.Size = new Size(55, 16);
+            rcmp3_nlu.TabIndex = 77;
+            rcmp3_nlu.Text = "RCMP3";
+            rcmp3_nlu.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // rpls_lu
+            // 
+            rpls_lu.BackColor = Color.White;
+            rpls_lu.BorderStyle = BorderStyle.FixedSingle;
+            rpls_lu.Location = new Point(209, 413);
+            rpls_lu.Name = "rpls_lu";
+            rpls_lu.Size = new Size(75, 16);
+            rpls_lu.TabIndex = 76;
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
         }
-
-        #endregion
     }
 }

@@ -167,7 +167,7 @@ namespace DALREDOR
             Caption(10, 5, "コメント", "Comment");
 
             // Form 11 (= Form18.RENV1): Form18 tool box names, in the order of its images and drops
-            // (BUT_PAT before BUT_WAT, Form18.Designer.cs:1837-1838; Form18.2.cs FlowChart_CellMouseUp).
+            // (BUT_PAT before BUT_WAT, Form18.Designer.cs; Form18.FlowChart.cs FlowChart_CellMouseUp).
             Caption(11, 0, "レジスタ", "Register");
             Caption(11, 1, "ジャンプ", "Jump");
             Caption(11, 2, "パターン", "Pattern");

@@ -386,7 +386,7 @@ namespace FTD2XX_NET
         // ---- the stations ----
 
         /// <summary>G9103C. [w, lo16, hi16] with w 80h-BFh writes register w. [r] with r C0h-FFh reads
-        /// the register written with code r - 40h (the rule of the PCL tables, Form22.2.cs:54-62) and
+        /// the register written with code r - 40h (the rule of the PCL tables, Form22.Reads.cs) and
         /// answers [r, lo16, hi16] at once. [c] with c below 80h is a command: recorded as the last
         /// one, with no other effect here, so the pattern builder's "busy" (P1 bit 0) stays as the
         /// port holds it.</summary>
