@@ -131,8 +131,8 @@ namespace DALREDOR
                 1, 0, 1, 0, 0, 0, 0, 0, 0, 0,
                 0, 0, 1, 0, 1, 1, 0, 1, 0, 1,
                 0, 1, 0, 1, 1 };
-            // Per-index value of 0, 1 or 2 for each register. It is not used by the code shown
-            // here.
+            // Per-index value of 0, 1 or 2 for each register. A register file load writes back
+            // only the registers marked 2.
             WriteF = new int[45] {
                 0, 0, 1, 2, 1, 2, 1, 2, 1, 2,
 				1, 2, 1, 2, 1, 2, 1, 2, 1, 2,

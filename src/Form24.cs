@@ -211,7 +211,7 @@ namespace DALREDOR
                 fm1.Ladr_WD[0] = (uint)Convert.ToInt32(ladrd_tx.Text, 16);
                 int dt = Convert.ToInt32(ladr_cb.Text, 16);
                 // Bit_if selects the command base (0x100 or 0x1180); the register address from
-                // ladr_cb is ORed into its low bits, e.g. address 0x3E gives 0x113E or 0x11BE.
+                // ladr_cb is ORed into its low bits, e.g. address 0x3E gives 0x13E or 0x11BE.
                 if (fm1.Bit_if[dno] == 0)
                 {
                     fm1.G9004A_LadrData_Write(dno, 0x100 | dt);

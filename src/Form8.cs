@@ -164,8 +164,6 @@ namespace DALREDOR
         {
             //(12) グループへのPRESHF出力チャネルの割り当て
             command = 12;
-            command = 12;
-            command = 12;
             if (!Int16.TryParse(GNO.Text, out group)) return;
             //Call function
             ftStatus = hZENBETEC.ZENBETECCenterComdWriteBroadcastComm(command, group);
