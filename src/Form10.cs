@@ -236,131 +236,131 @@ namespace DALREDOR
 				{
 					
 					case 0: 
-						port0 = (byte) (port0 ^ (byte) (1));
+						port0 = (byte)(port0 ^ 1);
 						break;
 					
 					case 1: 
-						port0 = (byte) (port0 ^ (byte) (2));
+						port0 = (byte)(port0 ^ 2);
 						break;
 					
 					case 2: 
-						port0 = (byte) (port0 ^ (byte) (4));
+						port0 = (byte)(port0 ^ 4);
 						break;
 					
 					case 3: 
-						port0 = (byte) (port0 ^ (byte) (8));
+						port0 = (byte)(port0 ^ 8);
 						break;
 					
 					case 4: 
-						port0 = (byte) (port0 ^ (byte) (16));
+						port0 = (byte)(port0 ^ 16);
 						break;
 					
 					case 5: 
-						port0 = (byte) (port0 ^ (byte) (32));
+						port0 = (byte)(port0 ^ 32);
 						break;
 					
 					case 6: 
-						port0 = (byte) (port0 ^ (byte) (64));
+						port0 = (byte)(port0 ^ 64);
 						break;
 					
 					case 7: 
-						port0 = (byte) (port0 ^ (byte) (128));
+						port0 = (byte)(port0 ^ 128);
 						break;
 					
 					case 10: 
-						port1 = (byte) (port1 ^ (byte) (1));
+						port1 = (byte)(port1 ^ 1);
 						break;
 					
 					case 11: 
-						port1 = (byte) (port1 ^ (byte) (2));
+						port1 = (byte)(port1 ^ 2);
 						break;
 					
 					case 12: 
-						port1 = (byte) (port1 ^ (byte) (4));
+						port1 = (byte)(port1 ^ 4);
 						break;
 					
 					case 13: 
-						port1 = (byte) (port1 ^ (byte) (8));
+						port1 = (byte)(port1 ^ 8);
 						break;
 					
 					case 14: 
-						port1 = (byte) (port1 ^ (byte) (16));
+						port1 = (byte)(port1 ^ 16);
 						break;
 					
 					case 15: 
-						port1 = (byte) (port1 ^ (byte) (32));
+						port1 = (byte)(port1 ^ 32);
 						break;
 					
 					case 16: 
-						port1 = (byte) (port1 ^ (byte) (64));
+						port1 = (byte)(port1 ^ 64);
 						break;
 					
 					case 17: 
-						port1 = (byte) (port1 ^ (byte) (128));
+						port1 = (byte)(port1 ^ 128);
 						break;
 					
 					case 20: 
-						port2 = (byte) (port2 ^ (byte) (1));
+						port2 = (byte)(port2 ^ 1);
 						break;
 					
 					case 21: 
-						port2 = (byte) (port2 ^ (byte) (2));
+						port2 = (byte)(port2 ^ 2);
 						break;
 					
 					case 22: 
-						port2 = (byte) (port2 ^ (byte) (4));
+						port2 = (byte)(port2 ^ 4);
 						break;
 					
 					case 23: 
-						port2 = (byte) (port2 ^ (byte) (8));
+						port2 = (byte)(port2 ^ 8);
 						break;
 					
 					case 24: 
-						port2 = (byte) (port2 ^ (byte) (16));
+						port2 = (byte)(port2 ^ 16);
 						break;
 					
 					case 25: 
-						port2 = (byte) (port2 ^ (byte) (32));
+						port2 = (byte)(port2 ^ 32);
 						break;
 					
 					case 26: 
-						port2 = (byte) (port2 ^ (byte) (64));
+						port2 = (byte)(port2 ^ 64);
 						break;
 					
 					case 27: 
-						port2 = (byte) (port2 ^ (byte) (128));
+						port2 = (byte)(port2 ^ 128);
 						break;
 					
 					case 30: 
-						port3 = (byte) (port3 ^ (byte) (1));
+						port3 = (byte)(port3 ^ 1);
 						break;
 					
 					case 31: 
-						port3 = (byte) (port3 ^ (byte) (2));
+						port3 = (byte)(port3 ^ 2);
 						break;
 					
 					case 32: 
-						port3 = (byte) (port3 ^ (byte) (4));
+						port3 = (byte)(port3 ^ 4);
 						break;
 					
 					case 33: 
-						port3 = (byte) (port3 ^ (byte) (8));
+						port3 = (byte)(port3 ^ 8);
 						break;
 					
 					case 34: 
-						port3 = (byte) (port3 ^ (byte) (16));
+						port3 = (byte)(port3 ^ 16);
 						break;
 					
 					case 35: 
-						port3 = (byte) (port3 ^ (byte) (32));
+						port3 = (byte)(port3 ^ 32);
 						break;
 					
 					case 36: 
-						port3 = (byte) (port3 ^ (byte) (64));
+						port3 = (byte)(port3 ^ 64);
 						break;
 					
 					case 37: 
-						port3 = (byte) (port3 ^ (byte) (128));
+						port3 = (byte)(port3 ^ 128);
 						break;
 				}
 				// All four ports are written after any single bit changes, so the device always

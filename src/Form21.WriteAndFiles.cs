@@ -10,7 +10,7 @@ namespace DALREDOR
     private void btn_w_Click(object sender, EventArgs e)
     {
       int axis = 0;
-      if (this.fm1.StartFlag == (short) 1)
+      if (this.fm1.StartFlag == 1)
       {
         if (this.cb_axis_x.Checked || this.cb_axis_y.Checked || this.cb_axis_z.Checked || this.cb_axis_u.Checked)
         {
@@ -18,7 +18,7 @@ namespace DALREDOR
           // Commands 128..143 take a data word. Each checked axis with an enabled input box gets
           // the command followed by the register value. Any other command is sent to each checked
           // axis with no data.
-          if ((int) this.RCom >= 128 && (int) this.RCom < 144)
+          if (this.RCom >= 128 && this.RCom < 144)
           {
             // The X branch keeps axis at 0 from its declaration. The later branches set axis
             // before queuing, so the X branch must stay first.
@@ -127,12 +127,12 @@ namespace DALREDOR
             this.timer1.Start();
           }
         }
-        else if (this.fm1.SelL == (short) 0)
+        else if (this.fm1.SelL == 0)
           MessageBox.Show(" Axis Sellect Error" + Environment.NewLine + " 軸チェックボックスを確認してください!", "Error");
         else
           MessageBox.Show(" Axis Sellect Error" + Environment.NewLine + " Check the axis checkbox!", "Error");
       }
-      else if (this.fm1.SelL == (short) 0)
+      else if (this.fm1.SelL == 0)
         MessageBox.Show(" Main Start Error" + Environment.NewLine + " メインのスタートボタンを確認してください!", "Error");
       else
         MessageBox.Show(" Main Start Error" + Environment.NewLine + " Check the main start button!", "Error");
@@ -145,7 +145,7 @@ namespace DALREDOR
       uint RegData = 0;
       byte Axis = 0;
       // Loading requires the main start to be active and the user to confirm the file dialog.
-      if (this.fm1.StartFlag != (short) 1 || this.od1.ShowDialog() != DialogResult.OK)
+      if (this.fm1.StartFlag != 1 || this.od1.ShowDialog() != DialogResult.OK)
         return;
       StreamReader streamReader = new StreamReader(this.od1.FileName, Encoding.Default);
       // CommFlag 5 holds off timer1_Tick while lines are being queued. The switch to 6 after the
@@ -163,21 +163,21 @@ namespace DALREDOR
           // not sent.
           case -4:
             streamReader.Close();
-            if (this.fm1.SelL == (short) 0)
+            if (this.fm1.SelL == 0)
               MessageBox.Show(" File Error" + Environment.NewLine + " PCD4641A用データファイルではありません!", "Error");
             else
               MessageBox.Show(" File Error" + Environment.NewLine + " Not a data file for PCD4641A!", "Error");
             return;
           case -3:
             streamReader.Close();
-            if (this.fm1.SelL == (short) 0)
+            if (this.fm1.SelL == 0)
               MessageBox.Show(" File Error" + Environment.NewLine + " PCD4621A用データファイルではありません!", "Error");
             else
               MessageBox.Show(" File Error" + Environment.NewLine + " Not a data file for PCD4621A!", "Error");
             return;
           case -2:
             streamReader.Close();
-            if (this.fm1.SelL == (short) 0)
+            if (this.fm1.SelL == 0)
               MessageBox.Show(" File Error" + Environment.NewLine + " PCD4611A用データファイルではありません!", "Error");
             else
               MessageBox.Show(" File Error" + Environment.NewLine + " Not a data file for PCD4611A!", "Error");
@@ -188,8 +188,8 @@ namespace DALREDOR
             // is sent with that register's write command, RegW.
             if (num > 0 && this.WriteF[num] == 2)
             {
-              this.hZENBETEC.MNETG9004APCDWrite_COM_PileUp((int) Axis, (byte) this.RegW[num], ref this.od1_index);
-              this.hZENBETEC.MNETG9004APCDWrite_REG_PileUp((int) Axis, RegData, ref this.od1_index);
+              this.hZENBETEC.MNETG9004APCDWrite_COM_PileUp(Axis, (byte) this.RegW[num], ref this.od1_index);
+              this.hZENBETEC.MNETG9004APCDWrite_REG_PileUp(Axis, RegData, ref this.od1_index);
               continue;
             }
             continue;
@@ -217,15 +217,15 @@ namespace DALREDOR
       // headers of all three types. An empty line has nothing to queue.
       if (str.Length == 0)
         return num1;
-      if ((int) str[0] == 35)
+      if (str[0] == '#')
       {
-        if ((int) this.fm1.AxisNum[(int) this.dno] == 1)
+        if (this.fm1.AxisNum[this.dno] == 1)
         {
           if (str.Contains(str1))
             file = 1;
           return num1;
         }
-        if ((int) this.fm1.AxisNum[(int) this.dno] == 2)
+        if (this.fm1.AxisNum[this.dno] == 2)
         {
           if (str.Contains(str1))
             file = 2;
@@ -233,7 +233,7 @@ namespace DALREDOR
             file = 2;
           return num1;
         }
-        if ((int) this.fm1.AxisNum[(int) this.dno] == 4)
+        if (this.fm1.AxisNum[this.dno] == 4)
         {
           if (str.Contains(str1))
             file = 4;
@@ -244,101 +244,101 @@ namespace DALREDOR
           return num1;
         }
       }
-      if ((int) this.fm1.AxisNum[(int) this.dno] == 1)
+      if (this.fm1.AxisNum[this.dno] == 1)
       {
-        if ((int) str[0] == 88)
+        if (str[0] == 'X')
         {
           // A data line that appears before any accepted header rejects the whole file.
           if (file == 0)
             return -2;
           num1 = this.RegDataset(str, ref RegData);
-          Axis = (byte) 0;
+          Axis = 0;
         }
         else
         {
           // On a 1-axis board, any line other than '#', 'X' or 'B' rejects the file. On 2- and
           // 4-axis boards an unknown first letter just returns -1.
-          if ((int) str[0] != 66)
+          if (str[0] != 'B')
             return -2;
           num1 = this.RegXRadixSet(str);
         }
       }
-      else if ((int) this.fm1.AxisNum[(int) this.dno] == 2)
+      else if (this.fm1.AxisNum[this.dno] == 2)
       {
-        if ((int) str[0] == 88)
+        if (str[0] == 'X')
         {
           if (file == 0)
             return -3;
           num1 = this.RegDataset(str, ref RegData);
-          Axis = (byte) 0;
+          Axis = 0;
         }
-        else if ((int) str[0] == 89)
+        else if (str[0] == 'Y')
         {
           if (file == 0)
             return -3;
           num1 = this.RegDataset(str, ref RegData);
-          Axis = (byte) 1;
+          Axis = 1;
         }
-        else if ((int) str[0] == 66)
+        else if (str[0] == 'B')
         {
-          if ((int) Axis == 0)
+          if (Axis == 0)
           {
             num1 = this.RegXRadixSet(str);
           }
           else
           {
-            if ((int) Axis != 1)
+            if (Axis != 1)
               return -3;
             num1 = this.RegYRadixSet(str);
           }
         }
       }
-      else if ((int) this.fm1.AxisNum[(int) this.dno] == 4)
+      else if (this.fm1.AxisNum[this.dno] == 4)
       {
-        if ((int) str[0] == 88)
+        if (str[0] == 'X')
         {
           if (file == 0)
             return -4;
           num1 = this.RegDataset(str, ref RegData);
-          Axis = (byte) 0;
+          Axis = 0;
         }
-        else if ((int) str[0] == 89)
+        else if (str[0] == 'Y')
         {
           if (file == 0)
             return -4;
           num1 = this.RegDataset(str, ref RegData);
-          Axis = (byte) 1;
+          Axis = 1;
         }
-        else if ((int) str[0] == 90)
+        else if (str[0] == 'Z')
         {
           if (file == 0)
             return -4;
           num1 = this.RegDataset(str, ref RegData);
-          Axis = (byte) 2;
+          Axis = 2;
         }
-        else if ((int) str[0] == 85)
+        else if (str[0] == 'U')
         {
           if (file == 0)
             return -4;
           num1 = this.RegDataset(str, ref RegData);
-          Axis = (byte) 3;
+          Axis = 3;
         }
-        else if ((int) str[0] == 66)
+        else if (str[0] == 'B')
         {
-          if ((int) Axis == 0)
+          if (Axis == 0)
           {
             num1 = this.RegXRadixSet(str);
           }
           else
           {
-            if ((int) Axis != 1)
+            if (Axis != 1)
             {
-              if ((int) Axis == 2)
+              if (Axis == 2)
               {
                 num1 = this.RegZRadixSet(str);
                 return num1;
               }
-              if ((int) Axis == 3)
+              if (Axis == 3)
               {
                 num1 = this.RegURadixSet(str);
                 return num1;
@@ -365,7 +365,7 @@ namespace DALREDOR
       int num2 = -1;
       for (int index = 0; index < str.Length; ++index)
       {
-        if ((int) str[index] == 61)
+        if (str[index] == '=')
         {
           num2 = index;
           break;
@@ -396,7 +396,7 @@ namespace DALREDOR
       int num2 = -1;
       for (int index = 0; index < str.Length; ++index)
       {
-        if ((int) str[index] == 61)
+        if (str[index] == '=')
         {
           num2 = index;
           break;
@@ -422,7 +422,7 @@ namespace DALREDOR
       int num2 = -1;
       for (int index = 0; index < str.Length; ++index)
       {
-        if ((int) str[index] == 61)
+        if (str[index] == '=')
         {
           num2 = index;
           break;
@@ -448,7 +448,7 @@ namespace DALREDOR
       int num2 = -1;
       for (int index = 0; index < str.Length; ++index)
       {
-        if ((int) str[index] == 61)
+        if (str[index] == '=')
         {
           num2 = index;
           break;
@@ -474,7 +474,7 @@ namespace DALREDOR
       int num2 = -1;
       for (int index = 0; index < str.Length; ++index)
       {
-        if ((int) str[index] == 61)
+        if (str[index] == '=')
         {
           num2 = index;
           break;
@@ -496,7 +496,7 @@ namespace DALREDOR
 
     private void btn_fwrite_Click(object sender, EventArgs e)
     {
-      if (this.fm1.StartFlag != (short) 1)
+      if (this.fm1.StartFlag != 1)
         return;
       // The dialog reopens after an IOException, so the user can pick another file. Cancel ends
       // the loop without writing anything.
@@ -508,7 +508,7 @@ namespace DALREDOR
           // followed by its "B" radix line. Because each "B" line follows its axis line, RegData
           // can match the radix to the right axis on reload.
           StreamWriter streamWriter = new StreamWriter(this.sd1.FileName, false, Encoding.GetEncoding("shift_jis"));
-          if ((int) this.fm1.AxisNum[(int) this.dno] == 1)
+          if (this.fm1.AxisNum[this.dno] == 1)
           {
             streamWriter.Write("#--------------------------------------------\r\n");
             streamWriter.Write("# G9004A + PCD4611A\r\n");
@@ -522,7 +522,7 @@ namespace DALREDOR
             streamWriter.Close();
             break;
           }
-          if ((int) this.fm1.AxisNum[(int) this.dno] == 2)
+          if (this.fm1.AxisNum[this.dno] == 2)
           {
             streamWriter.Write("#--------------------------------------------\r\n");
             streamWriter.Write("# G9004A + PCD4621A\r\n");
@@ -588,7 +588,7 @@ namespace DALREDOR
       if (this.ftStatus == FTD2XX_NET.FTDI.FT_STATUS.FT_OK)
         return;
       this.timer1.Stop();
-      if (this.fm1.SelL == (short) 0)
+      if (this.fm1.SelL == 0)
         MessageBox.Show(" FTDI Commucation Error" + Environment.NewLine + " USBコネクタ接続を確認してください!", "Error");
       else
         MessageBox.Show(" FTDI Commucation Error" + Environment.NewLine + " Check USB connector connection!", "Error");
@@ -658,7 +658,7 @@ namespace DALREDOR
         this.fm1.G9004A_Data_Write(this.dno, ref this.hZENBETEC.PileUpBuffer, ref this.od1_index);
         // For commands 128..143 a register value was written, so AllReadFlag stays 0. Any other
         // command sets it to 1.
-        if ((int) this.RCom >= 128 && (int) this.RCom < 144)
+        if (this.RCom >= 128 && this.RCom < 144)
           this.AllReadFlag = 0;
         else
           this.AllReadFlag = 1;

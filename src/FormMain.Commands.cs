@@ -704,7 +704,7 @@ namespace DALREDOR
             // Two devices share one interrupt-setting byte: even numbers use the low nibble and
             // odd numbers the high nibble, and the partner's nibble is kept from Intset_2D. For
             // example, dno 5 with Intset_2D[2] = 0x3A and data 0x07 sends 0x7A.
-            Int16 di = Int16.Parse((dno / 2).ToString());
+            Int16 di = (Int16)(dno / 2);
             if (dno % 2 == 0) {
                 data = (byte)((Intset_2D[di] & 0xF0) + (data & 0x0F));
             } else {
@@ -719,7 +719,7 @@ namespace DALREDOR
         /// <param name="data">データ値</param>
         public void IntFlagWrite(Int16 dno, byte data) {
             // Same nibble packing as IntSetWrite, taking the partner's half from Intflg_2D.
-            Int16 di = Int16.Parse((dno / 2).ToString());
+            Int16 di = (Int16)(dno / 2);
             if (dno % 2 == 0) {
                 data = (byte)((Intflg_2D[di] & 0xF0) + (data & 0x0F));
             } else {
@@ -734,7 +734,7 @@ namespace DALREDOR
         /// </summary>
         private void IntFlagReset(Int16 dno) {
             byte data;
-            Int16 di = Int16.Parse((dno / 2).ToString());
+            Int16 di = (Int16)(dno / 2);
             if (dno % 2 == 0) {
                 data = (byte)(Intflg_2D[di] & 0xF0);
             } else {
