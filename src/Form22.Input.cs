@@ -1145,9 +1145,9 @@ namespace DALREDOR
                     // od1_index and advances it through the ref argument.
                     od1_index = 0;
 
-                    // Commands below 0x60 are piled up alone, one per checked axis, with no
+                    // Commands below 0x80 are piled up alone, one per checked axis, with no
                     // register data.
-                    if (((RCom >= 0x00)) && (RCom < 0x60))
+                    if (((RCom >= 0x00)) && (RCom < 0x80))
                     {
                         // axis_f starts at 0, so X is written as axis 0. Each later axis sets its
                         // own number before its call.
@@ -1175,9 +1175,9 @@ namespace DALREDOR
                     }
                     else
                     {
-                        // For commands of 0x60 and above, the register data is piled up before the
-                        // command byte for each axis. A box disabled by TextChanged (commands
-                        // below 0x80) contributes nothing for that axis.
+                        // For commands of 0x80 and above, the register data is piled up before the
+                        // command byte for each axis. A disabled box contributes nothing for that
+                        // axis.
                         if ((cb_axis_x.Checked) && (data_tx.Enabled == true))
                         {
                             // Hex text is parsed as base 16. Decimal text goes through

@@ -200,9 +200,9 @@ namespace DALREDOR
                     // this button's frames replace anything left over.
                     od1_index = 0;
 
-                    // Commands below 0x60 carry no register data, so only the command byte is
+                    // Commands below 0x80 carry no register data, so only the command byte is
                     // queued for each axis.
-                    if ((RCom >= 0) && (RCom < 0x60))
+                    if ((RCom >= 0) && (RCom < 0x80))
                     {
                         if (cb_axis_x.Checked == true)
                         {

@@ -52,6 +52,9 @@ namespace DALREDOR.Tests
             Ui.Get<TextBox>(f, "com_t").Text = "05";
             Send(fm, f, "btn_w");
             Assert.Equal(5, Device.Current.CommandOf(d, 0));
+            Ui.Get<TextBox>(f, "com_t").Text = "65";                         // 60h-7Fh carry no data either
+            Send(fm, f, "btn_w");
+            Assert.Equal(0x65, Device.Current.CommandOf(d, 0));
 
             string file = Path.Combine(Ui.Files, f.GetType().Name + ".txt");
             Ui.Answer(() => Ui.Click(f, "btn_fwrite"), file: file);
