@@ -255,18 +255,17 @@ namespace DALREDOR
 
         /// <summary>
         /// The chip name is derived only when bit 7 of Devinf is set. In the two sub-cases guarded
-        /// by Attr_SD, an unchanged Attr leaves Attr_Str empty, so the label is still overwritten
-        /// with "".
+        /// by Attr_SD, an unchanged Attr keeps the name shown, unless no name is shown yet.
         /// </summary>
         private void DispAttr(int dno)
         {
-            string Attr_Str = "";
+            string Attr_Str = Attr_Labels[dno].Text;
 
             if ((Devinf_D[dno] & 0x80) != 0)
             {
                 if ((Devinf_D[dno] & 0x08) != 0)
                 {
-                    if (Attr_D[dno] != Attr_SD[dno])
+                    if ((Attr_D[dno] != Attr_SD[dno]) || (Attr_Str == ""))
                     {
                         // Bit 20 selects G9004A. Bit 21 alone selects G9103C. Neither bit gives
                         // G9103.
@@ -293,7 +292,7 @@ namespace DALREDOR
                 }
                 else if (Devinf_D[dno] == 0x82)
                 {
-                    if (Attr_D[dno] != Attr_SD[dno])
+                    if ((Attr_D[dno] != Attr_SD[dno]) || (Attr_Str == ""))
                     {
                         if ((Attr_D[dno] & 0x01000200) != 0)
                         {
@@ -315,8 +314,8 @@ namespace DALREDOR
             else
             {
                 Attr_Str = "";
-                // Resetting the stored Attr to 0 makes the name be derived again once the device
-                // reports bit 7 again, unless its Attr is exactly 0.
+                // With the label cleared, the name is derived again once the device reports bit 7
+                // again.
                 Attr_SD[dno] = 0;
             }
 

@@ -58,11 +58,22 @@ namespace DALREDOR.Tests
             Assert.Equal("0056", Text(fm, "port32_t17"));
             Assert.Equal("G9103C", Text(fm, "dattr_t40"));
             Assert.Equal("G9205A", Text(fm, "dattr_t27"));
+            fm.Devinf_SD[40] = 0x8A;                                            // device info changes, the attribute stays
+            Ui.Tick(fm);
+            Assert.Equal("G9103C", Text(fm, "dattr_t40"));
             Assert.True(Ui.Get<ToolStripMenuItem>(fm, "MM01_01").Enabled);
             Ui.Click(fm, "btn_s");
             Ui.Tick(fm);
             Assert.Equal(0, fm.StartFlag);
             Assert.False(Ui.Get<ToolStripMenuItem>(fm, "MM01_01").Enabled);
+            Ui.Stop(fm);
+
+            string stations = Path.Combine(Ui.Files, "attr0.txt");
+            File.WriteAllText(stations, "0D 82 000000 00 00 00 00\n");          // an attribute of 0 is named too
+            fm = Ui.Start(stations);
+            Ui.Click(fm, "btn_s");
+            Ui.Tick(fm, 2);
+            Assert.Equal("G9002A", Text(fm, "dattr_t13"));
             Ui.Stop(fm);
         }
 
