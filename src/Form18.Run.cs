@@ -561,8 +561,9 @@ namespace DALREDOR
 
 			cmd_cnt=0;
 			pulse_cnt=0;
-			// Both counts and every section below stop at the first ToolSel entry equal to -1.
-			for(int i=0;ToolSel[i] != -1;i++) {
+			// Both counts and every section below run in run order, up to the 0xFFFF end marker
+			// that Flow_ErrorCheck writes.
+			for(int i=0;COMMr[i, 0] != 0xFFFF;i++) {
 				cmd_cnt++;
                 if (COMMr[i, 0] == 0)
                 {
@@ -583,20 +584,21 @@ namespace DALREDOR
 			w.Write(pulse_cnt);
 
             w.Write("COMM");                           /* 書込み */;
-            for (int i = 0; ToolSel[i] != -1; i++){
+            for (int i = 0; COMMr[i, 0] != 0xFFFF; i++){
 				for( int j=0; j<4; j++ ){
 					w.Write(COMMr[i,j]);				/* 書込み */
 				}
 			}
  			w.Write("REG");                            /* 書込み */;
-            for (int i = 0; ToolSel[i] != -1; i++) {
+            for (int i = 0; COMMr[i, 0] != 0xFFFF; i++) {
                 // Register data is written only for steps whose command word is 0, so pulse_cnt
-                // entries appear in this section.
+                // entries appear in this section. TAGr gives the step's tag, by which its data is
+                // kept.
                 if (COMMr[i, 0] == 0)
                 {
                         for (int j = 0; j < NumberOfRegTypes; j++)
                         {
-                            w.Write(PCL_REG_D[i, j]);					/* 書込み */
+                            w.Write(PCL_REG_D[TAGr[i], j]);					/* 書込み */
                         }
                 }
 			}

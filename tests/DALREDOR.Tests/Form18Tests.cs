@@ -171,6 +171,26 @@ namespace DALREDOR.Tests
         }
 
         [Fact]
+        public void StartWritesTheExecutableFileInRunOrder()
+        {
+            FormMain fm = Ui.StartCommunication();
+            Form18 f = Open(fm);
+            Drop(f, Reg, 1); Drop(f, Reg, 1); Drop(f, Pattern, 1); Select(f, 2); Set(f, "t_PRMV", "1000");    // tags 2, 1, 0 top down
+            Select(f, 6, MouseButtons.Right); Ui.Click(f, "PopMenu_del");                                  // tag 0 is free
+            Ui.Click(f, "btn_start");
+            using (BinaryReader r = new BinaryReader(File.OpenRead(Ui.Get<string>(f, "ecf_name"))))
+            {
+                r.ReadString();
+                Assert.Equal(new uint[] { 2, 1 }, new[] { r.ReadUInt32(), r.ReadUInt32() });            // two steps, one pattern
+                Assert.Equal("COMM", r.ReadString());
+                r.ReadBytes(2 * 2 * 4);
+                Assert.Equal("REG", r.ReadString());
+                Assert.Equal(1000u, r.ReadUInt32());                                                   // the pattern's PRMV
+            }
+            Ui.Stop(fm);
+        }
+
+        [Fact]
         public void StopDuringAWaitStepEndsTheRunBeforeTheNextStep()
         {
             FormMain fm = Ui.StartCommunication();
